@@ -66,13 +66,13 @@ public class DtInstaller : UserControl
         switch (this.StyleMode)
         {
             case StyleModes.PROGRESS:
-                checkboxes.ForEach(delegate(DtCheckbox checkbox)
+                checkboxes.ForEach(delegate(DT_Switch checkbox)
                 { checkbox.Visible = true; });
                 labelLeft.ForEach(delegate(Label label)
                 { label.Visible = false; });
                 break;
             case StyleModes.INSTALLER:
-                checkboxes.ForEach(delegate(DtCheckbox checkbox)
+                checkboxes.ForEach(delegate(DT_Switch checkbox)
                 { checkbox.Visible = false; });
                 labelLeft.ForEach(delegate(Label label) 
                 { label.Visible = true; });
@@ -124,7 +124,7 @@ public class DtInstaller : UserControl
 
     private List<string> _Items = new List<string>();
     private List<Label> labelLeft = new List<Label>();
-    private List<DtCheckbox> checkboxes = new List<DtCheckbox>();
+    private List<DT_Switch> checkboxes = new List<DT_Switch>();
 
     public DtInstaller()
     {
@@ -183,7 +183,7 @@ public class DtInstaller : UserControl
                 new Point(5, top));
             labelLeft.Add(lb);
 
-            var cb = new DtCheckbox();
+            var cb = new DT_Switch();
 
             var checkBoxName = string.Format("dtCheckbox{0}", i + 1);
             cb.Text = checkBoxName;

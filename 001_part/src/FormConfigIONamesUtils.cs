@@ -22,10 +22,10 @@ public class ModuleIO
 class FormConfigIONamesUtils
 {
   /// <summary>
-  /// Read once when the class is first used; a later change to FormMain.module.handle is not seen
+  /// Read once when the class is first used; a later change to FormMain.module.MS_handle is not seen
   /// here.
   /// </summary>
-  static uint handle = FormMain.module.handle;
+  static uint handle = FormMain.module.MS_handle;
   /// <summary>
   /// sets the ComboBox values
   ///  - "Channel (1..8)", 
@@ -188,6 +188,14 @@ class FormConfigIONamesUtils
       list.Add(new ModuleIO(IO_TYPE.STEPPER, amount_stepper));
     }
     return list;
+  }
+
+  /// <summary>
+  /// The name shown for channel ch (counted from 0) of an I/O type, such as "CH 01" for channel 0.
+  /// </summary>
+  public static string GetChannelName(uint io_type, uint ch)
+  {
+    return "CH " + (ch + 1).ToString("00");
   }
 
   /// <summary>

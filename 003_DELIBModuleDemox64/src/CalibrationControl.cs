@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Media;
-using DT;
+using DELIB_Module_Demo_x64;
 using DeLib;
 
 public class CalibrationControl : Form
@@ -919,7 +919,7 @@ public class CalibrationControl : Form
         DT_FormUtils.SetControl(this.button_Mitte, false, disabled);
         DT_FormUtils.SetControl(this.button_Rechts, false, disabled);
         DT_FormUtils.SetControl(this.button_Start, false, disabled);
-        DT_FormUtils.SetControl(this.button_0, false, false, disabled);
+        DT_FormUtils.SetControl(this.button_0, false, disabled);
         DT_FormUtils.SetControl(this.button_1, false, disabled);
         DT_FormUtils.SetControl(this.button_2, false, disabled);
         DT_FormUtils.SetControl(this.button_3, false, disabled);

@@ -260,14 +260,14 @@ public class FormDICounter : System.Windows.Forms.Form {
         /// User has requested the latch to be set.
         /// </summary>
         private void button_latch_counter_Click(object sender, EventArgs e) {
-            EventActionList.Add(new EventAction((Control)sender, delegate() { EventCounterReset(); }));
+            EventActionList.Add(new EventAction((Control)sender, delegate() { EventCounterLatch(); }));
         }
 
         /// <summary>
         /// User has requested the counter to be reset and latch (2byte read)
         /// </summary>
         private void button_latch_counter_with_reset_Click(object sender, EventArgs e) {
-            EventActionList.Add(new EventAction((Control)sender, delegate() { EventCounterLatch(); }));
+            EventActionList.Add(new EventAction((Control)sender, delegate() { EventCounterReset(); }));
         }
 
         protected override void Dispose(bool disposing) {

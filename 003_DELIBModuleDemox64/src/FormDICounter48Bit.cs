@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using DeLib;
-using DT;
+using static DT;
 using theDelib;
 
 public class FormDICounter48Bit : Form
@@ -128,7 +128,7 @@ public class FormDICounter48Bit : Form
         guiComboBoxFilterInit();
 
         this.DICounter48.Text = "Digital Input 48-Bit Counter (CH " + cfgChannelCount.ToString() + ")";
-        this.Size = DT.DT.SIZE_SUB_FORM;
+        this.Size = DT.SIZE_SUB_FORM;
     }
 
     public void SubformTask()
