@@ -19,7 +19,7 @@ namespace DeLib
             {
                 string path = Environment.GetEnvironmentVariable("DELIB_STANDIN_SETTINGS");
                 if (string.IsNullOrEmpty(path))
-                    path = Path.Combine(Path.GetDirectoryName(typeof(StandInSettings).Assembly.Location), "DeLib.standin.cfg");
+                    path = Path.Combine(Path.GetDirectoryName(new Uri(typeof(StandInSettings).Assembly.CodeBase).LocalPath), "DeLib.standin.cfg");
                 return path;
             }
         }
