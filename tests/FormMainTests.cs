@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -11,9 +10,9 @@ public class FormMainTests
     [Fact]
     public void StartListsTheModulesIOTypesAndShowsTheChosenSubFormWithLiveValues()
     {
-        using (FormMain main = new FormMain())
+        using (Running running = Start("Digital Input Counter"))
         {
-            main.Show();
+            FormMain main = running.Main;
             ComboBox combo = Find<ComboBox>(main, "comboBox_SubForm");
             Assert.Equal(new[] { "Digital Input Counter", "PT 100", "Analog Output", "Analog Input", "Digital Input Counter 48Bit",
                 "PWM", "Pulse Generator", "Digital Input", "Digital Output", "Digital Output with Timer", "Stepper",
@@ -21,14 +20,11 @@ public class FormMainTests
 
             combo.SelectedIndex = combo.Items.IndexOf("Analog Input");
             TextBox value = Find<TextBox>(SubForm<FormAnalogIn_AD_PT100>(main), "textBox_Value0");
-            Stopwatch waited = Stopwatch.StartNew();
-            while (value.Text != 2.5f.ToString("#0.000") && waited.ElapsedMilliseconds < 5000) Application.DoEvents();
-            Assert.Equal(2.5f.ToString("#0.000"), value.Text);
+            Assert.Equal(2.5f.ToString("#0.000"), WaitFor(() => value.Text, 2.5f.ToString("#0.000")));
 
             combo.SelectedIndex = combo.Items.IndexOf("Digital Output");
             Assert.Empty(Find<Panel>(main, "panel_SubForm").Controls);
             Assert.Contains("No sub form for Digital Output", LogText(main));
-            main.Close();
         }
     }
 

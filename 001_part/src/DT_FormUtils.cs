@@ -9,11 +9,16 @@ using System.Windows.Forms;
 /// </summary>
 public static class DT_FormUtils
 {
-    /// <summary>Runs the action on the control's UI thread and returns when it is done.</summary>
+    /// <summary>
+    /// Runs the action on the control's UI thread and returns when it is done. While neither the
+    /// control nor a parent has a window handle yet, the action runs on the calling thread.
+    /// </summary>
     public static void ThreadInvoke(Control control, Action action)
     {
-        if (control.InvokeRequired)
-            control.Invoke(action);
+        Control withHandle = control;
+        while (withHandle != null && !withHandle.IsHandleCreated) withHandle = withHandle.Parent;
+        if (withHandle != null && withHandle.InvokeRequired)
+            withHandle.Invoke(action);
         else
             action();
     }

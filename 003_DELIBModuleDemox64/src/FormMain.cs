@@ -121,10 +121,12 @@ public class FormMain : Form
             foreach (Form form in forms)
             {
                 form.TopLevel = false;
+                form.AutoScroll = true;
                 form.Location = new Point(x, 0);
                 x += form.Width + 5;
                 panel_SubForm.Controls.Add(form);
                 form.Show();
+                form.CreateControl();
             }
             subformTasks = tasks;
         });

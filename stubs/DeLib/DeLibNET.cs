@@ -131,6 +131,7 @@ namespace DeLib
                     case 0xF0001005:
                         if (par2 >= eeprom.Length) { Fail(ERROR_CHANNEL, "EEPROM index " + par2 + " out of range"); return 1; }
                         eeprom[par2] = (byte)par3;
+                        DeLibNETExtended.Write("EEPROM " + par2 + ": " + (par3 & 0xFF) + "\n");
                         return 0;
                 }
                 Fail(ERROR_COMMAND, "unknown command " + cmd + "," + par1);

@@ -12,6 +12,7 @@ namespace DeLib
         private readonly Dictionary<string, string> values = new Dictionary<string, string>();
         private DateTime stamp = DateTime.MinValue;
         private DateTime lastCheck = DateTime.MinValue;
+        private string lastPath = "";
 
         public static string FilePath
         {
@@ -31,8 +32,9 @@ namespace DeLib
             lastCheck = DateTime.UtcNow;
             string path = FilePath;
             DateTime now = File.Exists(path) ? File.GetLastWriteTimeUtc(path) : DateTime.MinValue;
-            if (now == stamp) return;
+            if (now == stamp && path == lastPath) return;
             stamp = now;
+            lastPath = path;
             values.Clear();
             if (now == DateTime.MinValue) return;
             foreach (string raw in File.ReadAllLines(path))

@@ -651,7 +651,7 @@ namespace DELIB_Module_Demo_x64 {
                     DT_FormUtils.ControlAndList_SetIndex(comboBox_Mode, comboVal_Mode, 65535);
                     DT_FormUtils.ThreadInvoke(comboBox_Filter, () => comboBox_Filter.Visible = false);
                     DT_FormUtils.ThreadInvoke(comboBox_Filter, () => comboBox_Filter.Items.Clear());
-                    DT_FormUtils.ThreadInvoke(comboBox_Filter, () => comboBox_Filter.SelectedIndex = 0);
+                    DT_FormUtils.ThreadInvoke(comboBox_Filter, () => comboBox_Filter.SelectedIndex = -1);
 
                     cfgUnit_1 = "°C";
                     cfgUnit_1_milli = "m°C";
