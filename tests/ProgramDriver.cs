@@ -30,13 +30,13 @@ static class ProgramDriver
         return running;
     }
 
-    /// <summary>Serves the window while the main loop ticks, until get() returns expected or 5 s
-    /// pass; returns the last value.</summary>
-    public static T WaitFor<T>(Func<T> get, T expected)
+    /// <summary>Serves the window while the main loop ticks, until get() returns expected or the
+    /// time passes; returns the last value.</summary>
+    public static T WaitFor<T>(Func<T> get, T expected, int milliseconds = 5000)
     {
         Stopwatch waited = Stopwatch.StartNew();
         T value = get();
-        while (!Equals(value, expected) && waited.ElapsedMilliseconds < 5000)
+        while (!Equals(value, expected) && waited.ElapsedMilliseconds < milliseconds)
         {
             Application.DoEvents();
             Thread.Sleep(5);
