@@ -91,7 +91,7 @@ public class DtInstaller : UserControl
     private const int HEIGHT = 35;
     private const int WIDTH = 130;
 
-    private StyleModes _StyleMode;
+    private StyleModes _StyleMode = StyleModes.INSTALLER;
 
     public enum StyleModes
     {
