@@ -11,12 +11,6 @@ public class CalibrationTests
     /// <summary>How long a job of about 100 measuring ticks may take here.</summary>
     private const int SAMPLES_101 = 90000;
 
-    private static void Choose(Control parent, string combo, string entry)
-    {
-        ComboBox box = Find<ComboBox>(parent, combo);
-        box.SelectedIndex = box.Items.IndexOf(entry);
-    }
-
     [Fact]
     public void SelectShowsPt100ReadingsWithResistanceAndAveragedAnalogInputs()
     {
@@ -32,9 +26,9 @@ public class CalibrationTests
             Assert.False(Find<Label>(signals, "label_Name4").Visible);
 
             for (uint ch = 0; ch < 20; ch++) DeLibNET.DapiADSetMode(FormMain.module.MS_handle, ch, 64);
-            Choose(control, "comboBox_Mode", "A/D");
+            Select(control, "comboBox_Mode", "A/D");
             Assert.Equal(2.5f.ToString("#0.000"), WaitFor(() => TextOf(signals, "textBox_Value0"), 2.5f.ToString("#0.000")));
-            Assert.Equal("V", TextOf(signals, "label_Unit0"));
+            Assert.Equal("V", WaitFor(() => TextOf(signals, "label_Unit0"), "V"));
             Assert.True(Find<Label>(signals, "label_Name15").Visible);
             Assert.False(Find<Button>(signals, "button2").Visible);
 
@@ -52,7 +46,7 @@ public class CalibrationTests
             uint handle = FormMain.module.MS_handle, mode = 0, unit = 0;
             CalibrationControl control = SubForm<CalibrationControl>(running.Main);
             Func<uint, float> output = ch => DeLibNET.DapiDAGetValueModeUnit(handle, ch, ref mode, ref unit);
-            Choose(control, "comboBox_Mode", "D/A Abgleich");
+            Select(control, "comboBox_Mode", "D/A Abgleich");
             Assert.Equal("Start mit D/A Abgleich", WaitFor(() => TextOf(control, "button_Start"), "Start mit D/A Abgleich"));
 
             Click(Find<Button>(control, "button_Start"));
@@ -78,11 +72,12 @@ public class CalibrationTests
             CalibrationControl control = SubForm<CalibrationControl>(running.Main);
             CalibrationSignals signals = SubForm<CalibrationSignals>(running.Main);
             for (uint ch = 0; ch < 20; ch++) DeLibNET.DapiADSetMode(handle, ch, 64);
-            Choose(control, "comboBox_Mode", "A/D Abgleich");
+            Select(control, "comboBox_Mode", "A/D Abgleich");
             WaitForTrue(() => TextOf(control, "button_Start").StartsWith("Start mit A/D Abgleich"));
-            Choose(control, "comboBox_ChannelArea", "Channel (17..20)");
+            Assert.Equal("V", WaitFor(() => TextOf(signals, "label_Unit0"), "V", 20000));
+            Select(control, "comboBox_ChannelArea", "Channel (17..20)");
             Serve(300);
-            Choose(control, "comboBox_ChannelArea", "Channel (1..16)");
+            Select(control, "comboBox_ChannelArea", "Channel (1..16)");
             Assert.Equal("Start mit A/D Abgleich (U-Mode)", WaitFor(() => TextOf(control, "button_Start"), "Start mit A/D Abgleich (U-Mode)"));
 
             Click(Find<Button>(control, "button_Start"));

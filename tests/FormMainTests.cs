@@ -18,11 +18,11 @@ public class FormMainTests
                 "PWM", "Pulse Generator", "Digital Input", "Digital Output", "Digital Output with Timer", "Stepper",
                 "Watchdog", "Calibration (select)", "Calibration (adjust)" }, combo.Items.Cast<object>().Select(o => o.ToString()));
 
-            combo.SelectedIndex = combo.Items.IndexOf("Analog Input");
+            Select(main, "comboBox_SubForm", "Analog Input");
             TextBox value = Find<TextBox>(SubForm<FormAnalogIn_AD_PT100>(main), "textBox_Value0");
             Assert.Equal(2.5f.ToString("#0.000"), WaitFor(() => value.Text, 2.5f.ToString("#0.000")));
 
-            combo.SelectedIndex = combo.Items.IndexOf("Digital Output");
+            Select(main, "comboBox_SubForm", "Digital Output");
             Assert.Empty(Find<Panel>(main, "panel_SubForm").Controls);
             Assert.Contains("No sub form for Digital Output", LogText(main));
         }

@@ -22,11 +22,10 @@ static class ProgramDriver
     {
         Running running = new Running();
         running.Main.Show();
-        ComboBox combo = Find<ComboBox>(running.Main, "comboBox_SubForm");
-        combo.SelectedIndex = combo.Items.IndexOf(entry);
+        Select(running.Main, "comboBox_SubForm", entry);
         uint started = FormMain.MainThreadTimerMS;
-        WaitForTrue(() => FormMain.MainThreadTimerMS - started >= 300 && Find<Panel>(running.Main, "panel_SubForm").Controls.Cast<Control>()
-            .All(form => ((ICollection)form.GetType().GetField("EventActionList").GetValue(form)).Count == 0));
+        Assert.True(WaitFor(() => FormMain.MainThreadTimerMS - started >= 300 && Find<Panel>(running.Main, "panel_SubForm").Controls.Cast<Control>()
+            .All(form => ((ICollection)form.GetType().GetField("EventActionList").GetValue(form)).Count == 0), true, 20000));
         return running;
     }
 
@@ -64,6 +63,13 @@ static class ProgramDriver
     public static T SubForm<T>(FormMain main) where T : Form
     {
         return Find<Panel>(main, "panel_SubForm").Controls.OfType<T>().Single();
+    }
+
+    /// <summary>Chooses the entry with that text in the named combo box, as a user does.</summary>
+    public static void Select(Control parent, string combo, string entry)
+    {
+        ComboBox box = Find<ComboBox>(parent, combo);
+        box.SelectedIndex = box.Items.IndexOf(entry);
     }
 
     public static T Find<T>(Control parent, string name) where T : Control

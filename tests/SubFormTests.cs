@@ -14,12 +14,6 @@ public class SubFormTests
         return combo.Items.Cast<object>().Select(o => o.ToString()).ToArray();
     }
 
-    private static void Select(Control parent, string combo, string entry)
-    {
-        ComboBox box = Find<ComboBox>(parent, combo);
-        box.SelectedIndex = box.Items.IndexOf(entry);
-    }
-
     [Fact]
     public void AnalogInputShowsTheInputsAndSendsRangeAreaAndFilter()
     {
