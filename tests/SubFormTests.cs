@@ -78,6 +78,8 @@ public class SubFormTests
             Serve(300);
             Assert.Equal(new[] { "± 10V", "± 5V", "± 2.5V", "0-10V", "0-5V", "0-2.5V" }, Items(Find<ComboBox>(form, "comboBox_da_range_ch0")));
 
+            foreach (string text in new[] { "", "-", "-3" }) { Find<TextBox>(form, "textBox_Value0").Text = text; Serve(300); }
+            Assert.Equal(-3f, WaitFor(() => value(0), -3f));
             Find<TextBox>(form, "textBox_Value0").Text = "5";
             Assert.Equal(5f, WaitFor(() => value(0), 5f));
             Assert.Equal(1u, unit);
@@ -217,7 +219,7 @@ public class SubFormTests
             Find<TextBox>(form, "textBox_ValueHigh0").Text = "300";
             Click(Find<Button>(form, "button_Go0"));
             WaitForDebug(debug, "PULSEGEN ch 0: mode 0, 10 pulses, low 500 ns, high 300 ns");
-            Assert.Equal(12.5f.ToString("##0.##") + " KHz", WaitFor(() => TextOf(form, "label_Frequency0"), 12.5f.ToString("##0.##") + " KHz"));
+            Assert.Equal(1.25f.ToString("##0.##") + " MHz", WaitFor(() => TextOf(form, "label_Frequency0"), 1.25f.ToString("##0.##") + " MHz"));
 
             Find<TextBox>(form, "textBox_ValueLow0").Text = "x";
             Click(Find<Button>(form, "button_Go0"));

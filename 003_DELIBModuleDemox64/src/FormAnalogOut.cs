@@ -243,14 +243,13 @@ public partial class FormAnalogOut : Form
 
     /// <summary>
     /// The text is parsed inside ThreadInvoke because the control belongs to the UI thread.
-    /// Convert.ToSingle uses the current culture. KeyPressEvent still lets an empty or lone "-"
-    /// text through, and this call throws on those.
+    /// Convert.ToSingle uses the current culture.
     /// </summary>
     private void EventChangeOutputValue(uint gui_line)
     {
         float val = 0; //initial value
 
-        DT_FormUtils.ThreadInvoke(arraytextBox_Values[gui_line], new Action(() => val = Convert.ToSingle(arraytextBox_Values[gui_line].Text)));
+        DT_FormUtils.ThreadInvoke(arraytextBox_Values[gui_line], new Action(() => { try { val = Convert.ToSingle(arraytextBox_Values[gui_line].Text); } catch (Exception) { val = 0; } }));
 
         // Mode codes 0..2 and 64..66 are voltage ranges and get a volt setpoint. All other codes
         // are sent as mA.

@@ -1016,10 +1016,9 @@ public class FormPulseGenerator : Form
         DeLib.DeLibNET.DapiPulseGenSet(handle, gui_line + cfgChannelStart, 0, no, (low/10)-1, (high/10)-1);
         DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
 
-        // Low and high are each divided by 10 before summing, so 500 and 300 give 1 / 80 = 0.0125,
-        // which the branch below turns into 12.5. If both are 0, the result is infinity and the
-        // label is left empty.
-        freq = 1 / (((float)low / 10 + (float)high / 10));
+        // Low and high are in ns, so 1000 / period gives MHz: 500 and 300 give 1.25. If both are 0,
+        // the result is infinity and the label is left empty.
+        freq = 1000 / ((float)low + (float)high);
 
         if (float.IsInfinity(freq))
         {
