@@ -216,14 +216,14 @@ public class SubFormTests
             FormPulseGenerator form = SubForm<FormPulseGenerator>(main);
             Find<TextBox>(form, "textBox_NoOfPulses0").Text = "10";
             Find<TextBox>(form, "textBox_ValueLow0").Text = "500";
-            Find<TextBox>(form, "textBox_ValueHigh0").Text = "300";
+            Find<TextBox>(form, "textBox_ValueHigh0").Text = "500";
             Click(Find<Button>(form, "button_Go0"));
-            WaitForDebug(debug, "PULSEGEN ch 0: mode 0, 10 pulses, low 500 ns, high 300 ns");
-            Assert.Equal(1.25f.ToString("##0.##") + " MHz", WaitFor(() => TextOf(form, "label_Frequency0"), 1.25f.ToString("##0.##") + " MHz"));
+            WaitForDebug(debug, "PULSEGEN ch 0: mode 0, 10 pulses, low 500 ns, high 500 ns");
+            Assert.Equal("1 MHz", WaitFor(() => TextOf(form, "label_Frequency0"), "1 MHz"));
 
             Find<TextBox>(form, "textBox_ValueLow0").Text = "x";
             Click(Find<Button>(form, "button_Go0"));
-            WaitForDebug(debug, "10 pulses, low 4294967290 ns, high 300 ns");
+            WaitForDebug(debug, "10 pulses, low 4294967290 ns, high 500 ns");
             Assert.Equal("0 KHz", WaitFor(() => TextOf(form, "label_Frequency0"), "0 KHz"));
         }
     }
@@ -239,6 +239,9 @@ public class SubFormTests
             Func<int> position = () => TextOf(form, "tb_act_pos") == "" ? 0 : int.Parse(TextOf(form, "tb_act_pos"));
             Assert.Equal("41 °C", WaitFor(() => TextOf(form, "label_temp"), "41 °C"));
             Assert.Equal("24 Volt", TextOf(form, "label_mot_volt"));
+            Click(Find<Button>(form, "button_ch_dir"));
+            Click(Find<Button>(form, "button_ch_dir"));
+            Assert.Equal("Speed = 0 Hz", WaitFor(() => TextOf(form, "tb_speed_test"), "Speed = 0 Hz"));
 
             Click(Find<Button>(form, "button_Go800"));
             Assert.Equal(800, WaitFor(position, 800));

@@ -1027,9 +1027,9 @@ public class FormPulseGenerator : Form
         else
         {
 
-            // Only values above 1 get the MHz suffix. Values below 1 are scaled by 1000 and get
+            // Values of 1 and above get the MHz suffix. Values below 1 are scaled by 1000 and get
             // the KHz suffix.
-            if (freq > 1)
+            if (freq >= 1)
             {
                 t = freq.ToString("##0.##") + " MHz";
             }

@@ -22,7 +22,7 @@ namespace DIGITAL_DELIB_APP
 
         private FormStepperCharacteristics formStepperCharacteristics;
 
-        private string button_name;
+        private string button_name = "0";
         private uint state;
         private uint stopmode;
 
@@ -174,8 +174,8 @@ namespace DIGITAL_DELIB_APP
         /// complement bit pattern.
         /// </summary>
         public void EventSetFrequency() {
-            // Before any speed button is pressed, button_name is null, so a direction change alone
-            // converts the string "-" or "" and throws.
+            // Before any speed button is pressed, button_name is "0", so a direction change alone
+            // sends 0 Hz.
             value_speed = Convert.ToInt32(pol + this.button_name);
             DT_FormUtils.ThreadInvoke(tb_speed_test, () => tb_speed_test.Text = "Speed = " + value_speed.ToString() + " Hz");
             DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 6, (uint)value_speed, 0, 0, 0);
