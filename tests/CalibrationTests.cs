@@ -33,8 +33,12 @@ public class CalibrationTests
             Assert.False(Find<Button>(signals, "button2").Visible);
 
             Find<CheckBox>(signals, "checkBox_Mittelwertbildung1sec").Checked = true;
-            WaitForTrue(() => TextOf(signals, "labelStatus").StartsWith("Mittelwertbildung mit "));
+            WaitForTrue(() => TextOf(signals, "label_Mittelwertbildung1sec").StartsWith("Mittelwertbildung mit "));
             Assert.Equal(1.25f.ToString("#0.000"), TextOf(signals, "textBox_Value1"));
+
+            uint debug = OpenDebug();
+            Select(control, "comboBox_Mode", "A/D mix");
+            WaitForDebug(debug, "A/D module 0: filter 0\nA/D module 1: filter 0\n");
         }
     }
 

@@ -159,7 +159,7 @@ public class SubFormTests
             FormDICounter48Bit form = SubForm<FormDICounter48Bit>(main);
             Select(form, "comboBox_Mode", "Frequency measurement");
             Assert.Equal(14u | 0x20 | 0xA00, WaitFor(() => DeLibNET.DapiCnt48ModeGet(handle, 7), 14u | 0x20 | 0xA00));
-            Assert.Equal(2000.ToString("X"), WaitFor(() => TextOf(form, "textBox_Value0"), 2000.ToString("X")));
+            Assert.Equal("2000", WaitFor(() => TextOf(form, "textBox_Value0"), "2000"));
             Assert.Equal("Hz", TextOf(form, "label_unit_ch0"));
 
             Select(form, "comboBox_Mode", "Read on rising edge");
@@ -180,6 +180,21 @@ public class SubFormTests
             for (uint ch = 0; ch < 4; ch++) DT_E2Utils.RO.PT100.E2ChannelCorrectureOffsetWrite(handle, ch, 0);
             for (uint ch = 0; ch < 4; ch++) DT_E2Utils.RO.PT100.E2ChannelCorrectureGainWrite(handle, ch, 0);
         }
+        using (new ConnectedInputs("count.cnt48 = 16\ncnt48.duty = 20"))
+        using (Running running = Start("Digital Input Counter 48Bit"))
+        {
+            FormDICounter48Bit form = SubForm<FormDICounter48Bit>(running.Main);
+            Select(form, "comboBox_ChannelArea", "Channel (9..16)");
+            Select(form, "comboBox_Mode", "PWM measurement");
+            Assert.Equal("20", WaitFor(() => TextOf(form, "textBox_Value0"), "20"));
+            Assert.Equal("%", TextOf(form, "label_unit_ch0"));
+
+            Select(form, "comboBox_Mode", "Read on rising edge");
+            Func<uint> count = () => Convert.ToUInt32(TextOf(form, "textBox_Value0"), 16);
+            WaitForTrue(() => count() > 2000);
+            Click(Find<Button>(form, "button_reset"));
+            WaitForTrue(() => count() < 1000);
+        }
     }
 
     [Fact]
@@ -192,6 +207,8 @@ public class SubFormTests
             FormPWMOut form = SubForm<FormPWMOut>(main);
             Find<TextBox>(form, "textBox_Value1").Text = "40";
             WaitForDebug(debug, "PWM ch 1: duty 40 %");
+            Find<TextBox>(form, "textBox_Value2").Text = 12.5f.ToString();
+            WaitForDebug(debug, "PWM ch 2: duty " + 12.5f + " %");
             Select(form, "comboBox_pwm_frequency", "100Hz");
             WaitForDebug(debug, "PWM block 0: frequency 100 Hz");
 
@@ -220,6 +237,9 @@ public class SubFormTests
             Click(Find<Button>(form, "button_Go0"));
             WaitForDebug(debug, "PULSEGEN ch 0: mode 0, 10 pulses, low 500 ns, high 500 ns");
             Assert.Equal("1 MHz", WaitFor(() => TextOf(form, "label_Frequency0"), "1 MHz"));
+            Find<TextBox>(form, "textBox_ValueLow0").Text = "0";
+            Click(Find<Button>(form, "button_Go0"));
+            WaitForDebug(debug, "10 pulses, low 10 ns, high 500 ns");
 
             Find<TextBox>(form, "textBox_ValueLow0").Text = "x";
             Click(Find<Button>(form, "button_Go0"));

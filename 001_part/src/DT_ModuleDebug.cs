@@ -11,9 +11,9 @@ public class DT_ModuleDebug : Form
   private uint handle;
   private uint module_ID;
   /// <summary>
-  /// Static, so every open instance shares the last created log.
+  /// Each instance has its own log, so each reader writes into its own form.
   /// </summary>
-  static public DT.Log log;
+  public DT.Log log;
   private Button button1;
   private System.ComponentModel.IContainer components = null;
 
@@ -36,9 +36,10 @@ public class DT_ModuleDebug : Form
 
   private void button1_Click(object sender, EventArgs e)
   {
-    // Opens its own channel handle for the command instead of reusing the one from Load; if
-    // opening fails (0), nothing is sent.
-    handle = DeLib.DeLibNETExtended.DapiOpenDebugChannel(module_ID, 0);
+    // Reuses the channel handle from Load and opens one only if Load got none; if opening
+    // fails (0), nothing is sent.
+    if (handle == 0)
+      handle = DeLib.DeLibNETExtended.DapiOpenDebugChannel(module_ID, 0);
     if (handle != 0)
       DeLib.DeLibNET.DapiSpecialCommand(handle, 0xf0000005, 0, 0, 0);
   }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Media;
@@ -17,7 +18,7 @@ public class CalibrationControl : Form
 
     private List<uint> comboMode = new List<uint>();
 
-    public List<EventAction> EventActionList;
+    public BlockingCollection<EventAction> EventActionList;
 
     private uint handle;
     private DT.Log log;
@@ -389,7 +390,7 @@ public class CalibrationControl : Form
         handle = module.MS_handle;
         cfgOperatingMode = _operatingMode;
 
-        EventActionList = new List<EventAction>();
+        EventActionList = new BlockingCollection<EventAction>();
 
         label_Status0.Text = "";
 
@@ -479,13 +480,13 @@ public class CalibrationControl : Form
         // main timer, so handlers never change the state machine in the middle of a step.
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0)
         {
-            for (int i = 0; i < EventActionList.Count; i++)
+            EventAction queued;
+            while (EventActionList.TryTake(out queued))
             {
-                // Count is read on every pass, so an action that queues another one in this list
-                // has it run in the same tick before the list is cleared.
-                EventActionList[i].action();
+                // Each action is taken out as it runs, so an action that queues another one in
+                // this list has it run in the same tick.
+                queued.action();
             }
-            EventActionList.Clear();
         }
 
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_MEASURE_TIMER_MS == 0)
@@ -963,12 +964,12 @@ public class CalibrationControl : Form
 
                 calibrationSignals.EventActionList.Add(new EventAction(label_Status0, delegate() { calibrationSignals.EventSetChannelStart_Count(0, cfgChannelCount, cfgChannelSteps); }));
 
-                for (uint i=0; i<cfgChannelCount; i++)
+                for (uint i=0; i*16<cfgChannelCount; i++)
                 {
                     // Copied into a local inside the loop so each queued delegate keeps its own
-                    // channel; with cfgChannelCount = 3 the filters go to 0, 16 and 32.
-                    uint filterChannel = i * 16;
-                    calibrationSignals.EventActionList.Add(new EventAction(label_Status0, delegate() { calibrationSignals.EventSetFilter(filterChannel, 0); }));
+                    // module; with cfgChannelCount = 48 the filters go to modules 0, 1 and 2.
+                    uint filterModule = i;
+                    calibrationSignals.EventActionList.Add(new EventAction(label_Status0, delegate() { calibrationSignals.EventSetFilter(filterModule, 0); }));
                 }
 
                 break;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -49,7 +50,7 @@ public class FormAnalogIn_AD_PT100 : Form
 
     DT.Log log;
     DT.Module module;
-    public List<EventAction> EventActionList;
+    public BlockingCollection<EventAction> EventActionList;
 
     private string cfg_float_format = "";
     private uint cfgChannelCount;
@@ -138,7 +139,7 @@ public class FormAnalogIn_AD_PT100 : Form
         log = _log;
         cfgChannelCount = _channel_count;
         handle = module.MS_handle;
-        EventActionList = new List<EventAction>();
+        EventActionList = new BlockingCollection<EventAction>();
         cfgLoopEnd = 0;
 
         // Important GUI References Actions
@@ -226,13 +227,13 @@ public class FormAnalogIn_AD_PT100 : Form
         // event every 100ms
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0)
         {
-            for (int a = 0; a < EventActionList.Count; a++)
+            // Each action is taken out of the queue as it runs. An action queued during the
+            // loop is still run in this pass.
+            EventAction queued;
+            while (EventActionList.TryTake(out queued))
             {
-                EventActionList[a].action();
+                queued.action();
             }
-            // The queue is cleared only after all actions have run. An action queued during the
-            // loop is still run, because Count is checked again each pass.
-            EventActionList.Clear();
         }
 
         // measure every 100ms
@@ -290,9 +291,6 @@ public class FormAnalogIn_AD_PT100 : Form
                         // from the most recent channel, so the whole page shows the last channel's
                         // unit.
                         ad_adval[a] = DeLib.DeLibNET.DapiADGetValueModeUnit(handle, (a + cfgChannelStart), ref modeG, ref modeU);
-                        // The text is formatted before the format is set from this reading. Right
-                        // after switching from PT100, the first value still uses "#0.0".
-                        ad_adval_text[a] = ad_adval[a].ToString(cfg_float_format);
                         if (modeU == OBJ_MODE_GENERALPROCESSSIGNAL_UNIT_U)         //signal is in U
                         {
                             cfgUnit_1 = "V";                                                //show U
@@ -304,6 +302,8 @@ public class FormAnalogIn_AD_PT100 : Form
                             cfgUnit_1 = "mA";                                               //show I
                             cfg_float_format = "#0.000";
                         }
+                        // The text is formatted after the format is set from this reading.
+                        ad_adval_text[a] = ad_adval[a].ToString(cfg_float_format);
 
                         if (DELIB_UTILITIES.IsErrorLog(log.AddText))
                         {

@@ -1,6 +1,7 @@
 using DeLib;
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,7 +27,7 @@ public partial class FormAnalogOut : Form
     DT.Log log;
     DT.Module module;
 
-    public List<EventAction> EventActionList;
+    public BlockingCollection<EventAction> EventActionList;
 
     uint cfgChannelCount;
     uint cfgChannelStart;
@@ -61,7 +62,7 @@ public partial class FormAnalogOut : Form
         cfgChannelCount = _channel_count;
         handle = module.MS_handle;
 
-        EventActionList = new List<EventAction>();
+        EventActionList = new BlockingCollection<EventAction>();
         cfgLoopEnd = 0;
 
         GUIGetReferences();
@@ -117,13 +118,13 @@ public partial class FormAnalogOut : Form
         //EventAction handler
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0)
         {
-            // The list is cleared after the loop, not per item. An action queued while the loop
-            // runs is appended and still executes in this pass, as the loop rereads Count.
-            for (int i = 0; i < EventActionList.Count; i++)
+            // Each action is taken out as it runs. An action queued while the loop runs is
+            // appended and still executes in this pass.
+            EventAction queued;
+            while (EventActionList.TryTake(out queued))
             {
-                EventActionList[i].action();
+                queued.action();
             }
-            EventActionList.Clear();
         }
 
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_MEASURE_TIMER_MS == 0)

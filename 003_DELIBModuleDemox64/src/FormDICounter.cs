@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -26,7 +27,7 @@ public class FormDICounter : System.Windows.Forms.Form {
         DT.Log log;
         DT.Module module;
         
-        public List<EventAction> EventActionList;
+        public BlockingCollection<EventAction> EventActionList;
 
         uint cfgChannelCount;
         uint cfgChannelStart;
@@ -78,7 +79,7 @@ public class FormDICounter : System.Windows.Forms.Form {
             log = _log;
             cfgChannelCount = _channel_count;
             handle = module.MS_handle;
-            EventActionList = new List<EventAction>();
+            EventActionList = new BlockingCollection<EventAction>();
             // Zero keeps the measurement loop from touching any channel until
             // EventSetChannelStart_Count has set a real range.
             cfgLoopEnd = 0;
@@ -103,12 +104,11 @@ public class FormDICounter : System.Windows.Forms.Form {
             // SUBFORMTASK_EVENT_TIMER_MS, so a click can wait up to one period before it reaches
             // the device.
             if (FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0) {
-                for (int i=0; i<this.EventActionList.Count; i++) {
-                    this.EventActionList[i].action();
+                // Each queued action is taken out of the queue as it runs, so it executes once.
+                EventAction queued;
+                while (this.EventActionList.TryTake(out queued)) {
+                    queued.action();
                 }
-                // The list is emptied after the run, so each queued action executes once and is
-                // then dropped.
-                this.EventActionList.Clear();
             }
 
             // Both periods are 100 ms, so on a matching tick queued actions run before the

@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
@@ -34,7 +35,7 @@ public class FormDICounter48Bit : Form
     private Log log;
     private Module module;		//for direct access to DeLib
     // Handling of events and actions to other threads
-    public List<EventAction> EventActionList;
+    public BlockingCollection<EventAction> EventActionList;
     // Attributes that stores the config
     private uint cfgChannelCount;
     private uint cfgChannelStart;
@@ -115,7 +116,7 @@ public class FormDICounter48Bit : Form
         this.log = _log;
         this.cfgChannelCount = _channel_count;
         this.handle = module.MS_handle;
-        this.EventActionList = new List<EventAction>();
+        this.EventActionList = new BlockingCollection<EventAction>();
         // This stays 0 until a channel area is chosen, so the measure, mode, latch and save loops
         // do nothing before that.
         this.cfgLoopEnd = 0;
@@ -133,17 +134,16 @@ public class FormDICounter48Bit : Form
 
     public void SubformTask()
     {
-        // Queued actions run only on ticks that are a multiple of SUBFORMTASK_EVENT_TIMER_MS. The
-        // list is cleared afterwards, so each action runs once.
+        // Queued actions run only on ticks that are a multiple of SUBFORMTASK_EVENT_TIMER_MS. Each
+        // is taken out of the queue as it runs, so each action runs once.
         if ( FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0 )
         {
-            // Handle Actions
-            for (int cnt = 0; cnt < this.EventActionList.Count; cnt++)
+            // Handle Actions, including actions queued during this pass
+            EventAction queued;
+            while (this.EventActionList.TryTake(out queued))
             {
-                EventActionList[cnt].action();
+                queued.action();
             }
-            // Everything in the list is dropped here, including actions queued during this pass.
-            EventActionList.Clear();
         }
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_MEASURE_TIMER_MS == 0)
         {
@@ -201,14 +201,14 @@ public class FormDICounter48Bit : Form
                     DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = val.ToString("0.000"));
                     break;
                 case 14:
-                    DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = value.ToString("X"));
+                    DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = value.ToString());
                     break;
                 case 15:
                     // The product is computed in uint, so with a count above 42949672
                     // (uint.MaxValue / 100) the multiply wraps in the default unchecked context
                     // before the divide. Example: 32768 * 100 / 65535 = 50.
                     value = value * 100 / 65535;
-                    DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = value.ToString("X"));
+                    DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = value.ToString());
                     break;
             }
         }
@@ -338,9 +338,9 @@ public class FormDICounter48Bit : Form
     private void EventButton_reset_Click()
     {
         /*****reset DIOs****/
-        if (cfgLoopEnd <= MAX_CH_PER_FORM)
+        if (cfgChannelCount <= MAX_CH_PER_FORM)
         {
-            // With at most MAX_CH_PER_FORM rows, one reset from channel 0 is sent. Otherwise a
+            // With at most MAX_CH_PER_FORM channels, one reset from channel 0 is sent. Otherwise a
             // second reset starts at channel MAX_CH_PER_FORM.
             DeLib.DeLibNET.DapiSpecialCommand(handle, 11, 2, 0, 0);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Windows.Forms;
 
 
@@ -15,7 +16,7 @@ public class FormPWMOut : Form
 	private uint handle;
 	private DT.Log log;
 	private DT.Module module;
-	public List<EventAction> EventActionList;
+	public BlockingCollection<EventAction> EventActionList;
 	
 	private uint cfgChannelCount;
 	private uint cfgChannelStart;
@@ -44,7 +45,7 @@ public class FormPWMOut : Form
 
 		handle = module.MS_handle;
 		
-		EventActionList = new List<EventAction>();
+		EventActionList = new BlockingCollection<EventAction>();
 		
 		cfgLoopEnd = 0;
 		
@@ -85,14 +86,14 @@ public class FormPWMOut : Form
 
 	public void SubformTask ()
 	{
-		// Clicks and edits only queue actions; they run here on a timer tick and the list is then
-		// emptied, so device calls happen in order and at most once per tick per event.
+		// Clicks and edits only queue actions; they run here on a timer tick, each taken out of
+		// the queue as it runs, so device calls happen in order and at most once per tick per event.
 		if( FormMain.MainThreadTimerMS%SUBFORMTASK_EVENT_TIMER_MS == 0){  //tick SUBFORMTASK_EVENT_TIMER_MS
-			for(int i = 0; i < EventActionList.Count; i++)
+			EventAction queued;
+			while(EventActionList.TryTake(out queued))
 			{
-				EventActionList[i].action();
+				queued.action();
 			}
-			EventActionList.Clear();
 		}
 		// The measure step is empty for this panel; the call keeps the same tick pattern as the
 		// event step.
@@ -215,11 +216,11 @@ public class FormPWMOut : Form
 		// The channel index is taken from the control name, so every value box must be named
 		// "textBox_Value" plus its 0-based slot; a renamed box throws here.
 		uint ch = Convert.ToUInt32(name.Replace("textBox_Value", ""));
-		uint val;
+		float val;
 		try {
-			// Empty or non-numeric text sends 0. A value too large for uint also falls to 0
-			// through the catch.
-			val = Convert.ToUInt32(arraytextBox_Values[ch].Text);
+			// Empty or non-numeric text sends 0. The text is read in the current culture, so the
+			// comma that KeyPressEvent lets through is the decimal comma of a German system.
+			val = Convert.ToSingle(arraytextBox_Values[ch].Text);
 		} catch (Exception) {
 			val = 0;
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -81,7 +82,7 @@ public class FormPulseGenerator : Form
     DT.Module module;
 
     // Variable to store List of EventActions to perform in Subform-Thread
-    public List<EventAction> EventActionList;
+    public BlockingCollection<EventAction> EventActionList;
 
     // Channel Settings of Subform
     uint cfgChannelCount = 0;
@@ -884,7 +885,7 @@ public class FormPulseGenerator : Form
         handle = module.MS_handle;
 
         // init this forms Event-Action-List
-        EventActionList = new List<EventAction>();
+        EventActionList = new BlockingCollection<EventAction>();
 
         cfgLoopEnd = 0;
 
@@ -918,12 +919,12 @@ public class FormPulseGenerator : Form
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0)
         {
 
-            // check event action queue
-            for (int xx = 0; xx < EventActionList.Count; xx++)
+            // check event action queue; each action is taken out as it runs
+            EventAction queued;
+            while (EventActionList.TryTake(out queued))
             {
-                EventActionList[xx].action();
+                queued.action();
             }
-            EventActionList.Clear();
         }
 
         // Measureing
@@ -1012,8 +1013,8 @@ public class FormPulseGenerator : Form
         try { low = Convert.ToUInt16(val_low); } catch (Exception) { low = uint.MaxValue; }
         try { high = Convert.ToUInt16(val_high); } catch (Exception) { high = uint.MaxValue; }
 
-        //low 10*ns und high 10 *ns ist erforderlich.
-        DeLib.DeLibNET.DapiPulseGenSet(handle, gui_line + cfgChannelStart, 0, no, (low/10)-1, (high/10)-1);
+        //low 10*ns und high 10 *ns ist erforderlich. Below 10 ns the shortest time, 10 ns, is set.
+        DeLib.DeLibNET.DapiPulseGenSet(handle, gui_line + cfgChannelStart, 0, no, Math.Max(low/10, 1)-1, Math.Max(high/10, 1)-1);
         DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
 
         // Low and high are in ns, so 1000 / period gives MHz: 500 and 300 give 1.25. If both are 0,

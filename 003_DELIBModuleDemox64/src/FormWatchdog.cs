@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Threading;
 using System.Windows.Forms;
 using System.Reflection;
@@ -16,7 +17,7 @@ public class FormWatchdog : Form
     private DT.Log log;
     private DT.Module module;
 
-    public List<EventAction> EventActionList;
+    public BlockingCollection<EventAction> EventActionList;
 
     // Task control
     bool cfgAutoRetriggerIsActive = false;
@@ -36,7 +37,7 @@ public class FormWatchdog : Form
         log = _log;
         handle = module.MS_handle;
 
-        EventActionList = new List<EventAction>();
+        EventActionList = new BlockingCollection<EventAction>();
 
         tb_auto_retr_interval.Text = "1000";
 
@@ -51,12 +52,12 @@ public class FormWatchdog : Form
     {
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0)
         {
-            for (int i = 0; i < EventActionList.Count; i++)
+            // Each action is taken out as it runs; one added while the loop runs is taken too.
+            EventAction queued;
+            while (EventActionList.TryTake(out queued))
             {
-                EventActionList[i].action();
+                queued.action();
             }
-            // Clearing after the loop drops any action added while the loop ran.
-            EventActionList.Clear();
         }
 
         if (FormMain.MainThreadTimerMS % SUBFORMTASK_MEASURE_TIMER_MS == 0)

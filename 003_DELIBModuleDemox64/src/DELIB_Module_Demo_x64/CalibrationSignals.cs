@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -32,7 +33,7 @@ namespace DELIB_Module_Demo_x64 {
         private DT.Log log;
         private DT.Module module;
         /// <summary>Queue für Events aus anderen Forms, zum Thread Safe ändern der GUI </summary>
-        public List<EventAction> EventActionList;
+        public BlockingCollection<EventAction> EventActionList;
         /// <summary>Change the CalSig Form from CalibrationControl 2021-11-19</summary>
         private CalibrationControl calibrationControl;
         #endregion
@@ -132,7 +133,7 @@ namespace DELIB_Module_Demo_x64 {
             this.log = _log;                            // Log Handle vom Hauptprogramm
 
             handle = module.MS_handle;
-            EventActionList = new List<EventAction>(); // Queue für Events aus anderen Forms, zum Thread Safe ändern der GUI 
+            EventActionList = new BlockingCollection<EventAction>(); // Queue für Events aus anderen Forms, zum Thread Safe ändern der GUI 
 
             cfgLoopEnd = 0; // Anzahl der Kanäle auf dem Device
 
@@ -181,13 +182,12 @@ namespace DELIB_Module_Demo_x64 {
         public void SubformTask() {
             //--------- Bearbeiten der Event-Actions ----
             if ((FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS) == 0) {
-                // The loop reads Count on every pass, so an action that queues a further action
-                // still sees it run in this same drain. The Clear below then discards nothing that
-                // was left unrun.
-                for (int thisEvent = 0; thisEvent < EventActionList.Count; thisEvent++) {
-                    EventActionList[thisEvent].action();
+                // Each action is taken out as it runs, so an action that queues a further action
+                // still sees it run in this same drain, and nothing queued is discarded unrun.
+                EventAction thisEvent;
+                while (EventActionList.TryTake(out thisEvent)) {
+                    thisEvent.action();
                 }
-                EventActionList.Clear();
             }
 
             //------------  Mess-Daten holen------------------------Bestimmte Rate für das Messen und Anzeigen
@@ -407,7 +407,7 @@ namespace DELIB_Module_Demo_x64 {
                         }
                     }
 
-                    DT_FormUtils.SetControl(labelStatus, "Mittelwertbildung mit " + ad_cnt_mittelwertbildung1sec.ToString()  + " Messungen /sec aktiv");
+                    DT_FormUtils.SetControl(label_Mittelwertbildung1sec, "Mittelwertbildung mit " + ad_cnt_mittelwertbildung1sec.ToString()  + " Messungen /sec aktiv");
                     // Restarting the window right after publishing makes each average cover a
                     // fresh second of samples.
                     Mittelwertbildung1secStart();
@@ -877,8 +877,8 @@ namespace DELIB_Module_Demo_x64 {
 
             cfgPT100AbgleichValResA /= (float)cfgPT100AbgleichCount;
             // Offset = (100 - mean) * 10000. Example: a mean of 99.95 gives 500, and a mean of
-            // 100.02 gives -200 before the cast to uint.
-            UInt32 offset_correction_1 = (uint)((100 - cfgPT100AbgleichValResA) * 10000);
+            // 100.02 gives -200, which goes through int so that uint keeps its two's complement.
+            UInt32 offset_correction_1 = (uint)(int)((100 - cfgPT100AbgleichValResA) * 10000);
 
             log.AddText("Mittelwert   (ch=" + cfgPT100AbgleichChannelA + ") = " + cfgPT100AbgleichValResA);
             // The log shows the correction as its low 16 bits read as a signed value.
@@ -890,7 +890,7 @@ namespace DELIB_Module_Demo_x64 {
 
             if (DELIB_UTILITIES.IsErrorLog(log.AddText)) { }
             cfgPT100AbgleichValResB /= (float)cfgPT100AbgleichCount;
-            UInt32 offset_correction_2 = (uint)((100 - cfgPT100AbgleichValResB) * 10000);
+            UInt32 offset_correction_2 = (uint)(int)((100 - cfgPT100AbgleichValResB) * 10000);
 
             log.AddText("Mittelwert   (ch=" + cfgPT100AbgleichChannelB + ") = " + cfgPT100AbgleichValResB);
             log.AddText("Abgleichwert (ch=" + cfgPT100AbgleichChannelB + ") = " + Convert.ToInt16((short)offset_correction_2));

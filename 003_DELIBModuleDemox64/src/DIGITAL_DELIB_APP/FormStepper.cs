@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 
 namespace DIGITAL_DELIB_APP
 {
@@ -14,7 +15,7 @@ namespace DIGITAL_DELIB_APP
         private DT.Log log;
         private DT.Module module;
 
-        public List<EventAction> EventActionList;
+        public BlockingCollection<EventAction> EventActionList;
 
         private uint cfgChannelCount;
         private uint cfgChannelStart;
@@ -37,7 +38,7 @@ namespace DIGITAL_DELIB_APP
             log = _log;
             cfgChannelCount = _channel_count;
             handle = module.MS_handle;
-            EventActionList = new List<EventAction>();
+            EventActionList = new BlockingCollection<EventAction>();
             cfgLoopEnd = 0;
 
 
@@ -56,12 +57,12 @@ namespace DIGITAL_DELIB_APP
         /// </summary>
         public void SubformTask() {
             if (FormMain.MainThreadTimerMS % SUBFORMTASK_EVENT_TIMER_MS == 0) {
-                for (int i = 0; i < EventActionList.Count; i++) {
-                    EventActionList[i].action();
+                // Each action is taken out before it runs, so each click sends its command only
+                // once, and a click queued while this loop runs is taken in the same pass.
+                EventAction queued;
+                while (EventActionList.TryTake(out queued)) {
+                    queued.action();
                 }
-                // The list is cleared after running, so each click sends its command only once. A
-                // click queued while this loop runs would be lost by the clear.
-                EventActionList.Clear();
             }
 
             if (FormMain.MainThreadTimerMS % SUBFORMTASK_MEASURE_TIMER_MS == 0) {
@@ -178,7 +179,7 @@ namespace DIGITAL_DELIB_APP
             // sends 0 Hz.
             value_speed = Convert.ToInt32(pol + this.button_name);
             DT_FormUtils.ThreadInvoke(tb_speed_test, () => tb_speed_test.Text = "Speed = " + value_speed.ToString() + " Hz");
-            DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 6, (uint)value_speed, 0, 0, 0);
+            DeLib.DeLibNET.DapiStepperCommand(handle, cfgChannelStart, 6, (uint)value_speed, 0, 0, 0);
             DELIB_UTILITIES.IsErrorLog(log.AddText);
         }
 
@@ -205,7 +206,7 @@ namespace DIGITAL_DELIB_APP
         /// 9 otherwise.
         /// </summary>
         private void EventStopMotor() {
-            stopmode = DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 0xC0000002u, 17, 0, 0, 0);
+            stopmode = DeLib.DeLibNET.DapiStepperCommand(handle, cfgChannelStart, 0xC0000002u, 17, 0, 0, 0);
             DELIB_UTILITIES.IsErrorLog(log.AddText);
             if (stopmode == 0) {
                 stopmode = 16;
@@ -214,7 +215,7 @@ namespace DIGITAL_DELIB_APP
                 stopmode = 9;
             }       
             DT_FormUtils.ThreadInvoke(tb_speed_test, () => tb_speed_test.Text = "Speed = 0 Hz");
-            DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, stopmode, 0, 0, 0, 0);
+            DeLib.DeLibNET.DapiStepperCommand(handle, cfgChannelStart, stopmode, 0, 0, 0, 0);
             DELIB_UTILITIES.IsErrorLog(log.AddText);
             // Resets the stored speed text to "0". A later direction change then sends 0 Hz
             // instead of restarting the old speed.
@@ -225,7 +226,7 @@ namespace DIGITAL_DELIB_APP
             DT_FormUtils.ThreadInvoke(tb_go_pos, () => tb_go_pos.Text = "");
             // Starts the reference search with the fixed arguments 85 and 10000 in the parameter
             // slots.
-            DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 17, 85, 0, 10000, 0);
+            DeLib.DeLibNET.DapiStepperCommand(handle, cfgChannelStart, 17, 85, 0, 10000, 0);
             DELIB_UTILITIES.IsErrorLog(log.AddText);
         }
         #endregion
