@@ -287,7 +287,7 @@ class FormConfigIONamesUtils
                                                ref uint loop_end)
   { // is 0,1,2
     // The page index comes from the combo box, as filled by FillComboBoxWithChannelNames.
-    int cboGroupIndex = (int)DT_FormUtils.GetControlVal(cb);
+    int cboGroupIndex = DT_FormUtils.GetControlVal(cb);
 
     // IO_NAMES_CH_AREA ist 8 immer wo (8x CheckBox -> 1 Page)
     loop_start = (uint)(cboGroupIndex*max_ch_per_form);

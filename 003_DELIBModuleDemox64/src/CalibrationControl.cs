@@ -721,9 +721,9 @@ public class CalibrationControl : Form
                 for (this.sm_ch = 0; this.sm_ch < module.MS_io_config.DA; this.sm_ch += 2)
                 {
                     DeLibNET.DapiDASetVolt(handle, this.sm_ch, 9.9f);
-                    DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
+                    DELIB_UTILITIES.IsErrorLog(log.AddText);
                     DeLibNET.DapiDASetVolt(handle, this.sm_ch + 1, -9.9f);
-                    DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
+                    DELIB_UTILITIES.IsErrorLog(log.AddText);
                 }
                 calib_sm_state++;
                 break;
@@ -744,22 +744,22 @@ public class CalibrationControl : Form
                     if (module.MS_io_config.DA > this.sm_ch)
                     {
                         DeLibNET.DapiDASetVolt(handle, this.sm_ch, 9.8f);
-                        DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
+                        DELIB_UTILITIES.IsErrorLog(log.AddText);
                     }
                     if (module.MS_io_config.DA > (this.sm_ch + 1))
                     {
                         DeLibNET.DapiDASetVolt(handle, this.sm_ch + 1, 9.7f);
-                        DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
+                        DELIB_UTILITIES.IsErrorLog(log.AddText);
                     }
                     if (module.MS_io_config.DA > (this.sm_ch + 2))
                     {
                         DeLibNET.DapiDASetVolt(handle, this.sm_ch + 2, 9.6f);
-                        DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
+                        DELIB_UTILITIES.IsErrorLog(log.AddText);
                     }
                     if (module.MS_io_config.DA > (this.sm_ch + 3))
                     {
                         DeLibNET.DapiDASetVolt(handle, this.sm_ch + 3, 9.5f);
-                        DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
+                        DELIB_UTILITIES.IsErrorLog(log.AddText);
                     }
                     this.sm_ch += 4;
                 }

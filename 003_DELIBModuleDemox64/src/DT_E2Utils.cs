@@ -62,13 +62,13 @@ public class DT_E2Utils
             
 			    // 1.Low-Byte im E2 speichern
 			    uint data = (ch*2);		                // lower byte - Index im E2 des Moduls
-			    uint command = (uint)(mode & 0x00FF);   // lower byte - Parameter
+			    uint command = mode & 0x00FF;   // lower byte - Parameter
 			    DeLibNET.DapiSpecialCommand(handle, 4026535941u, 0u, data, command);
 			    
 			    // 2.High-Byte im E2 speichern
 			    data = ch*2+1;		        // Index im E2 des Moduls
 			    // Mode bits above 0xFFFF are dropped; only two bytes per channel are stored.
-			    command = (uint)((mode & 0xFF00) >> 8);   // higher byte - Parameter
+			    command = (mode & 0xFF00) >> 8;   // higher byte - Parameter
 			    DeLibNET.DapiSpecialCommand(handle, 4026535941u, 0u, data, command);        
             }
 

@@ -540,7 +540,7 @@ public class FormAnalogIn_AD_PT100 : Form
         {
             // SelectedIndex is mapped through comboVal_Mode, which is kept parallel to the combo
             // items. It must not be -1 here, or the lookup throws.
-            uint temp = (uint)comboVal_Mode[comboBox_Mode.SelectedIndex];
+            uint temp = comboVal_Mode[comboBox_Mode.SelectedIndex];
             EventActionList.Add(new EventAction(sender as Control, () => EventChangeMode(temp)));
         }
     }
@@ -550,7 +550,7 @@ public class FormAnalogIn_AD_PT100 : Form
         uint temp = (uint)comboBox_Filter.SelectedIndex;
         // The page index is cfgChannelStart / 16, for example 2 for start channel 32.
         // cfgChannelStart is read when the action runs, not when it is queued.
-        EventActionList.Add(new EventAction(sender as Control, () => EventSetFilter((uint)(cfgChannelStart / MAX_CH_PER_FORM), temp)));
+        EventActionList.Add(new EventAction(sender as Control, () => EventSetFilter(cfgChannelStart / MAX_CH_PER_FORM, temp)));
 
     }
 

@@ -201,14 +201,14 @@ public partial class FormAnalogOut : Form
             // The loop runs over all eight lines, not cfgLoopEnd, so lines beyond the last channel
             // are hidden. Names and modes are fetched only for visible lines.
             string t = FormConfigIONamesUtils.GetChannelName(7, (uint)(i + cfgChannelStart));
-            DT_FormUtils.ThreadInvoke(arrayLabelNames[i], new Action(() => arrayLabelNames[i].Text = t));
+            DT_FormUtils.ThreadInvoke(arrayLabelNames[i], () => arrayLabelNames[i].Text = t);
             bool vis;
             if (i < cfgLoopEnd) { vis = true; } else { vis = false; }
-            DT_FormUtils.ThreadInvoke(arrayLabelNames[i], new Action(() => arrayLabelNames[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arrayComboBoxMode[i], new Action(() => arrayComboBoxMode[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], new Action(() => arraytextBox_Values[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arrayTextboxReadback[i], new Action(() => arrayTextboxReadback[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arraylabel_Units[i], new Action(() => arraylabel_Units[i].Visible = vis));
+            DT_FormUtils.ThreadInvoke(arrayLabelNames[i], () => arrayLabelNames[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arrayComboBoxMode[i], () => arrayComboBoxMode[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], () => arraytextBox_Values[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arrayTextboxReadback[i], () => arrayTextboxReadback[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arraylabel_Units[i], () => arraylabel_Units[i].Visible = vis);
 
             if (vis)
             {
@@ -218,8 +218,8 @@ public partial class FormAnalogOut : Form
                 // to the output.
                 val = DeLibNET.DapiDAGetValueModeUnit(handle, (uint)i + cfgChannelStart, ref temp1, ref mode);
                 DELIB_UTILITIES.IsErrorLog(log.AddText);
-                DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], new Action(() => arraytextBox_Values[i].Text = val.ToString()));
-                DT_FormUtils.ThreadInvoke(arrayTextboxReadback[i], new Action(() => arrayTextboxReadback[i].Text = val.ToString()));
+                DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], () => arraytextBox_Values[i].Text = val.ToString());
+                DT_FormUtils.ThreadInvoke(arrayTextboxReadback[i], () => arrayTextboxReadback[i].Text = val.ToString());
             }
         }
     }
@@ -250,7 +250,7 @@ public partial class FormAnalogOut : Form
     {
         float val = 0; //initial value
 
-        DT_FormUtils.ThreadInvoke(arraytextBox_Values[gui_line], new Action(() => { try { val = Convert.ToSingle(arraytextBox_Values[gui_line].Text); } catch (Exception) { val = 0; } }));
+        DT_FormUtils.ThreadInvoke(arraytextBox_Values[gui_line], () => { try { val = Convert.ToSingle(arraytextBox_Values[gui_line].Text); } catch (Exception) { val = 0; } });
 
         // Mode codes 0..2 and 64..66 are voltage ranges and get a volt setpoint. All other codes
         // are sent as mA.
@@ -371,7 +371,7 @@ public partial class FormAnalogOut : Form
         //it is a test
 
         for (uint i = 0; i < cfgLoopEnd; i++)
-            DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], new Action(() => arraytextBox_Values[i].Text = (i + 1).ToString()));
+            DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], () => arraytextBox_Values[i].Text = (i + 1).ToString());
     }
 
 
@@ -429,7 +429,7 @@ public partial class FormAnalogOut : Form
             // Only channels on the current page are affected.
             DeLibNET.DapiDASetMode(handle, ch, 256);
             DELIB_UTILITIES.IsErrorLog(log.AddText);
-            DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], new Action(() => arraytextBox_Values[i].Text = "0"));
+            DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], () => arraytextBox_Values[i].Text = "0");
         }
     }
 

@@ -54,18 +54,17 @@ public class FormPWMOut : Form
 			arrayComboVal_Mode[i] = new List<uint>();
 		}
 		
-		FormConfigIONamesUtils.FillComboBoxWithChannelNames(comboBox_ChannelArea, (uint)cfgChannelCount, (uint)MAX_CH_PER_FORM);
+		FormConfigIONamesUtils.FillComboBoxWithChannelNames(comboBox_ChannelArea, cfgChannelCount, MAX_CH_PER_FORM);
 		PWMOut.Text = "PWM Output (CH " + cfgChannelCount + ")";
 
 		// Shows the first page and sets cfgLoopEnd, which the handler loop below depends on.
 		EventSetChannelStart_Count(0, cfgChannelCount);
 		
-		FormConfigIONamesUtils.FillComboBoxWithChannelNames(comboBox_ChannelArea, (uint)cfgChannelCount, (uint)MAX_CH_PER_FORM);
+		FormConfigIONamesUtils.FillComboBoxWithChannelNames(comboBox_ChannelArea, cfgChannelCount, MAX_CH_PER_FORM);
 		// Only the first cfgLoopEnd boxes get a TextChanged handler, counted from the first page
 		// at construction; boxes that become visible later on a larger page never send values.
 		for (int i = 0; i < cfgLoopEnd; i++) {
-			TextBox _textBox_Values = arraytextBox_Values[i];
-			DT_FormUtils.ThreadInvoke(_textBox_Values, () => _textBox_Values.TextChanged += new EventHandler(TextChangedEvent));
+			DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], () => arraytextBox_Values[i].TextChanged += new EventHandler(TextChangedEvent));
 		}
 		
 		DT_FormUtils.ControlAndList_Clear(comboBox_pwm_frequency, ref comboVal_Mode);
@@ -127,8 +126,7 @@ public class FormPWMOut : Form
 			// Names are fetched for all 16 rows, also hidden ones, so labels past the last channel
 			// may get names of channels that do not exist.
 			string t = FormConfigIONamesUtils.GetChannelName(8, (uint)(i + cfgChannelStart));
-			Label _labelNames=arrayLabelNames[i];
-			DT_FormUtils.ThreadInvoke(_labelNames, ()=>_labelNames.Text = t );
+			DT_FormUtils.ThreadInvoke(arrayLabelNames[i], ()=>arrayLabelNames[i].Text = t );
 			
 			bool vis;
 			if (i < cfgLoopEnd) {
@@ -136,14 +134,11 @@ public class FormPWMOut : Form
 			} else {
 				vis = false;
 			}
-			Label _labelNames1=arrayLabelNames[i];
-			DT_FormUtils.ThreadInvoke(_labelNames1, ()=>_labelNames1.Visible = vis );
+			DT_FormUtils.ThreadInvoke(arrayLabelNames[i], ()=>arrayLabelNames[i].Visible = vis );
 			
-			TextBox _textBox_Value=arraytextBox_Values[i];
-			DT_FormUtils.ThreadInvoke(_textBox_Value, ()=>_textBox_Value.Visible = vis );
+			DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], ()=>arraytextBox_Values[i].Visible = vis );
 			
-			Label _labelUnit=arraylabel_Units[i];
-			DT_FormUtils.ThreadInvoke(_labelUnit, ()=>_labelUnit.Visible = vis );
+			DT_FormUtils.ThreadInvoke(arraylabel_Units[i], ()=>arraylabel_Units[i].Visible = vis );
 		}
 	}
 	
@@ -237,7 +232,7 @@ public class FormPWMOut : Form
 	{
 		// Only backspace (char 8), the comma and digits pass; every other key is swallowed so the
 		// box stays close to numeric.
-		if (!(((int)e.KeyChar == 8) || (e.KeyChar == ',') || Char.IsDigit(e.KeyChar)))
+		if (!((e.KeyChar == 8) || (e.KeyChar == ',') || Char.IsDigit(e.KeyChar)))
 		{
 			e.Handled = true;
 		}

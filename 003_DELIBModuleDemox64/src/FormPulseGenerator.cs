@@ -963,7 +963,7 @@ public class FormPulseGenerator : Form
 
             // Label channel names
             t = FormConfigIONamesUtils.GetChannelName(11, (uint)(i + cfgChannelStart));
-            DT_FormUtils.ThreadInvoke(arrayLabelNames[(int)i], (System.Action)(() => arrayLabelNames[i].Text = t));
+            DT_FormUtils.ThreadInvoke(arrayLabelNames[i], () => arrayLabelNames[i].Text = t);
 
             // channels only for cfg count         
             if (i < cfgLoopEnd)
@@ -974,16 +974,16 @@ public class FormPulseGenerator : Form
             {
                 vis = false;
             }
-            DT_FormUtils.ThreadInvoke(arrayLabelNames[(int)i], (System.Action)(() => arrayLabelNames[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arraytextBox_ValueLow[(int)i], (System.Action)(() => arraytextBox_ValueLow[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arraytextBox_ValueHigh[(int)i], (System.Action)(() => arraytextBox_ValueHigh[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arraytextBox_ValueNoOfPulses[(int)i], (System.Action)(() => arraytextBox_ValueNoOfPulses[i].Visible = vis));
-            DT_FormUtils.ThreadInvoke(arrayButtonGo[(int)i], (System.Action)(() => arrayButtonGo[i].Visible = vis));
+            DT_FormUtils.ThreadInvoke(arrayLabelNames[i], () => arrayLabelNames[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arraytextBox_ValueLow[i], () => arraytextBox_ValueLow[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arraytextBox_ValueHigh[i], () => arraytextBox_ValueHigh[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arraytextBox_ValueNoOfPulses[i], () => arraytextBox_ValueNoOfPulses[i].Visible = vis);
+            DT_FormUtils.ThreadInvoke(arrayButtonGo[i], () => arrayButtonGo[i].Visible = vis);
             // Switching areas resets every row's entries to 0, so values typed for another area
             // are not carried over.
-            DT_FormUtils.ThreadInvoke( arraytextBox_ValueLow[(int)i], (System.Action)(() => arraytextBox_ValueLow[i].Text = "0"));
-            DT_FormUtils.ThreadInvoke(arraytextBox_ValueHigh[(int)i], (System.Action)(() => arraytextBox_ValueHigh[i].Text = "0"));
-            DT_FormUtils.ThreadInvoke(arraytextBox_ValueNoOfPulses[(int)i], (System.Action)(() => arraytextBox_ValueNoOfPulses[i].Text = "0"));
+            DT_FormUtils.ThreadInvoke( arraytextBox_ValueLow[i], () => arraytextBox_ValueLow[i].Text = "0");
+            DT_FormUtils.ThreadInvoke(arraytextBox_ValueHigh[i], () => arraytextBox_ValueHigh[i].Text = "0");
+            DT_FormUtils.ThreadInvoke(arraytextBox_ValueNoOfPulses[i], () => arraytextBox_ValueNoOfPulses[i].Text = "0");
         }
         
     }
@@ -1003,9 +1003,9 @@ public class FormPulseGenerator : Form
         val_no = "";
         // Reading the text boxes goes through ThreadInvoke because this method runs from the event
         // action queue, not from a UI event.
-        DT_FormUtils.ThreadInvoke(arraytextBox_ValueLow[(int)gui_line], (System.Action)(() => val_low = arraytextBox_ValueLow[(int)gui_line].Text));
-        DT_FormUtils.ThreadInvoke(arraytextBox_ValueHigh[(int)gui_line], (System.Action)(() => val_high = arraytextBox_ValueHigh[(int)gui_line].Text));
-        DT_FormUtils.ThreadInvoke(arraytextBox_ValueNoOfPulses[(int)gui_line], (System.Action)(() => val_no = arraytextBox_ValueNoOfPulses[(int)gui_line].Text));
+        DT_FormUtils.ThreadInvoke(arraytextBox_ValueLow[gui_line], () => val_low = arraytextBox_ValueLow[gui_line].Text);
+        DT_FormUtils.ThreadInvoke(arraytextBox_ValueHigh[gui_line], () => val_high = arraytextBox_ValueHigh[gui_line].Text);
+        DT_FormUtils.ThreadInvoke(arraytextBox_ValueNoOfPulses[gui_line], () => val_no = arraytextBox_ValueNoOfPulses[gui_line].Text);
 
         // Entries are parsed as 16-bit values. Text that is empty, non-numeric or above 65535
         // makes the parse throw, so the value is replaced by uint.MaxValue instead.
@@ -1015,7 +1015,7 @@ public class FormPulseGenerator : Form
 
         //low 10*ns und high 10 *ns ist erforderlich. Below 10 ns the shortest time, 10 ns, is set.
         DeLib.DeLibNET.DapiPulseGenSet(handle, gui_line + cfgChannelStart, 0, no, Math.Max(low/10, 1)-1, Math.Max(high/10, 1)-1);
-        DELIB_UTILITIES.IsErrorLog(new DELIB_UTILITIES.CallbackFunctionLog(log.AddText));
+        DELIB_UTILITIES.IsErrorLog(log.AddText);
 
         // Low and high are in ns, so 1000 / period gives MHz: 500 and 300 give 1.25. If both are 0,
         // the result is infinity and the label is left empty.
@@ -1043,7 +1043,7 @@ public class FormPulseGenerator : Form
         }
 
         // The frequency label belongs to the GUI row, not to the hardware channel.
-        DT_FormUtils.ThreadInvoke(arrayLabelFrequency[(int)gui_line], (System.Action)(() => arrayLabelFrequency[(int)gui_line].Text = t));
+        DT_FormUtils.ThreadInvoke(arrayLabelFrequency[gui_line], () => arrayLabelFrequency[gui_line].Text = t);
 
        
     }

@@ -223,8 +223,8 @@ namespace DELIB_Module_Demo_x64 {
 
                     // The raw resistance values of the two paired channels are summed on every
                     // tick. The matching Stop method divides the sum by cfgPT100AbgleichCount.
-                    cfgPT100AbgleichValResA += ad_adval_r[(uint)cfgPT100AbgleichChannelA];
-                    cfgPT100AbgleichValResB += ad_adval_r[(uint)cfgPT100AbgleichChannelB];
+                    cfgPT100AbgleichValResA += ad_adval_r[cfgPT100AbgleichChannelA];
+                    cfgPT100AbgleichValResB += ad_adval_r[cfgPT100AbgleichChannelB];
                     cfgPT100AbgleichCount += 1;
 
                     string txt_Pt100 = "PT100 Abgleich läuft. Messung: " + cfgPT100AbgleichCount.ToString();
@@ -242,8 +242,8 @@ namespace DELIB_Module_Demo_x64 {
                     #region //
                     MeasureAllChannels();
 
-                    cfgPT100AbgleichValResA += ad_adval_r[(uint)cfgPT100AbgleichChannelA];
-                    cfgPT100AbgleichValResB += ad_adval_r[(uint)cfgPT100AbgleichChannelB];
+                    cfgPT100AbgleichValResA += ad_adval_r[cfgPT100AbgleichChannelA];
+                    cfgPT100AbgleichValResB += ad_adval_r[cfgPT100AbgleichChannelB];
                     cfgPT100AbgleichCount += 1;
 
                     txt_Pt100 = "PT100 Abgleich läuft. Messung: " + cfgPT100AbgleichCount.ToString();
@@ -450,15 +450,15 @@ namespace DELIB_Module_Demo_x64 {
                     case 5: // Temp
                         // The channel number is i * cfgChannelSteps + cfgChannelStart. With steps
                         // 1 and start 16, row 3 reads channel 19.
-                        ad_adval_temp_temp = DeLib.DeLibNET.DapiTempGet(handle, (uint)(i * cfgChannelSteps + cfgChannelStart));
+                        ad_adval_temp_temp = DeLib.DeLibNET.DapiTempGet(handle, i * cfgChannelSteps + cfgChannelStart);
                         // The same channel with bit 32768 set is read a second time. That value is
                         // kept as the resistance for the PT100 calibration.
-                        ad_adval_r_temp = DeLib.DeLibNET.DapiTempGet(handle, (uint)(i * cfgChannelSteps + cfgChannelStart | 32768) /*pt100.ref*/);
+                        ad_adval_r_temp = DeLib.DeLibNET.DapiTempGet(handle, i * cfgChannelSteps + cfgChannelStart | 32768 /*pt100.ref*/);
                         break;
                     case 1:
                     case 2:
                     case 3: // Adc, Adc+Temp, Pt100
-                      ad_adval_temp_temp = DeLib.DeLibNET.DapiADGetValueModeUnit(handle, (uint)(i * cfgChannelSteps + cfgChannelStart + j), ref _8bit, ref intern_c);
+                      ad_adval_temp_temp = DeLib.DeLibNET.DapiADGetValueModeUnit(handle, i * cfgChannelSteps + cfgChannelStart + j, ref _8bit, ref intern_c);
                       // The unit fields are set from whatever the last converted channel returned.
                       // So the last channel in the loop decides the unit and format for all rows.
                       if (_8bit == 253) {  // for TEST calibration"
@@ -803,7 +803,7 @@ namespace DELIB_Module_Demo_x64 {
             guiCalcValuesLineSetColor(3, Color.Gray, FontStyle.Regular);
 
             guiCalcValuesLineSetColor(ch, Color.Gray, FontStyle.Bold);
-            guiCalcValuesLineSetColor((uint)ch + 1, Color.Gray, FontStyle.Bold);
+            guiCalcValuesLineSetColor(ch + 1, Color.Gray, FontStyle.Bold);
         }
         /// <summary>Löscht alle Modulkorrekturwerte des PT100-Moduls</summary>
         /// <param name="ch">Kanalnummer des Moduls</param>
@@ -861,8 +861,8 @@ namespace DELIB_Module_Demo_x64 {
             guiCalcValuesLineSetColor(2, Color.Gray, FontStyle.Regular);
             guiCalcValuesLineSetColor(3, Color.Gray, FontStyle.Regular);
 
-            guiCalcValuesLineSetColor((uint)ch, Color.Gray, FontStyle.Bold);
-            guiCalcValuesLineSetColor((uint)ch + 1, Color.Gray, FontStyle.Bold);
+            guiCalcValuesLineSetColor(ch, Color.Gray, FontStyle.Bold);
+            guiCalcValuesLineSetColor(ch + 1, Color.Gray, FontStyle.Bold);
         }
 
         /// <summary>
@@ -872,8 +872,8 @@ namespace DELIB_Module_Demo_x64 {
         public void EventPT100Abgleich_100_OhmStop() {
             CalSigJobActive = GUI_SUBFORM_CL_JOB.NONE;
 
-            guiCalcValuesLineSetColor((uint)cfgPT100AbgleichChannelA, Color.Gray, FontStyle.Regular);
-            guiCalcValuesLineSetColor((uint)cfgPT100AbgleichChannelB, Color.Gray, FontStyle.Regular);
+            guiCalcValuesLineSetColor(cfgPT100AbgleichChannelA, Color.Gray, FontStyle.Regular);
+            guiCalcValuesLineSetColor(cfgPT100AbgleichChannelB, Color.Gray, FontStyle.Regular);
 
             cfgPT100AbgleichValResA /= (float)cfgPT100AbgleichCount;
             // Offset = (100 - mean) * 10000. Example: a mean of 99.95 gives 500, and a mean of
@@ -929,8 +929,8 @@ namespace DELIB_Module_Demo_x64 {
             guiCalcValuesLineSetColor(2, Color.Gray, FontStyle.Regular);
             guiCalcValuesLineSetColor(3, Color.Gray, FontStyle.Regular);
 
-            guiCalcValuesLineSetColor((uint)ch, Color.Gray, FontStyle.Bold);
-            guiCalcValuesLineSetColor((uint)ch + 1, Color.Gray, FontStyle.Bold);
+            guiCalcValuesLineSetColor(ch, Color.Gray, FontStyle.Bold);
+            guiCalcValuesLineSetColor(ch + 1, Color.Gray, FontStyle.Bold);
         }
 
         /// <summary>
@@ -940,8 +940,8 @@ namespace DELIB_Module_Demo_x64 {
         public void EventPT100Abgleich_300_OhmStop() {
             CalSigJobActive = GUI_SUBFORM_CL_JOB.NONE;
 
-            guiCalcValuesLineSetColor((uint)cfgPT100AbgleichChannelA, Color.Gray, FontStyle.Regular);
-            guiCalcValuesLineSetColor((uint)cfgPT100AbgleichChannelB, Color.Gray, FontStyle.Regular);
+            guiCalcValuesLineSetColor(cfgPT100AbgleichChannelA, Color.Gray, FontStyle.Regular);
+            guiCalcValuesLineSetColor(cfgPT100AbgleichChannelB, Color.Gray, FontStyle.Regular);
 
             cfgPT100AbgleichValResA /= (float)cfgPT100AbgleichCount;
             // Gain = 200 / (mean - 100) * 10000. Example: a mean of 300 gives 10000, and a mean of
@@ -1084,7 +1084,7 @@ namespace DELIB_Module_Demo_x64 {
                 if (xx != 65535) {
                     // Each candidate is set with bit 32768 and then read back. It is listed only
                     // if the module reports the plain mode value, so unsupported ranges drop out.
-                    DeLib.DeLibNET.DapiADSetMode(handle, ch, (uint)(xx | 32768)); // Current activiert Rb
+                    DeLib.DeLibNET.DapiADSetMode(handle, ch, xx | 32768); // Current activiert Rb
                     if (xx == DeLib.DeLibNET.DapiADGetMode(handle, ch)) {
                         DT_FormUtils.ControlAndList_Add(comboBox_Mode, txt, ref comboVal_Mode, xx);
                     }
@@ -1239,7 +1239,7 @@ namespace DELIB_Module_Demo_x64 {
         private void comboBox_Mode_SelectedIndexChanged(object sender, EventArgs e) {
             // The combo index maps into comboVal_Mode, the list of mode values kept in step with
             // the combo entries.
-            uint mode = comboVal_Mode[(int)comboBox_Mode.SelectedIndex];
+            uint mode = comboVal_Mode[comboBox_Mode.SelectedIndex];
             EventActionList.Add(new EventAction((Control)sender, () => EventChangeMode(mode)));
         }
 

@@ -76,14 +76,14 @@ namespace DIGITAL_DELIB_APP
         /// lambda, so the read and the combo box access both run on the UI thread.
         /// </summary>
         private void SubFormTaskMeasure() {
-            DT_FormUtils.ThreadInvoke(label_temp, () => label_temp.Text = ((float)DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 0x40000018u, 0, 0, 0, 0)).ToString("###.##").ToString() + " °C");
+            DT_FormUtils.ThreadInvoke(label_temp, () => label_temp.Text = ((float)DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 0x40000018u, 0, 0, 0, 0)).ToString("###.##") + " °C");
             DELIB_UTILITIES.IsErrorLog(log.AddText);
            
             // The supply value is divided by 1000, so a raw 24000 shows as "24 Volt".
-            DT_FormUtils.ThreadInvoke(label_mot_volt, () => label_mot_volt.Text = ((float)DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 0x80000019u, 0, 0, 0, 0) / 1000f).ToString("###.##").ToString() + " Volt");
+            DT_FormUtils.ThreadInvoke(label_mot_volt, () => label_mot_volt.Text = ((float)DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 0x80000019u, 0, 0, 0, 0) / 1000f).ToString("###.##") + " Volt");
             DELIB_UTILITIES.IsErrorLog(log.AddText);
             
-            DT_FormUtils.ThreadInvoke(tb_act_pos, () => tb_act_pos.Text = ((float)DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 0xC0000005u, 0, 0, 0, 0)).ToString("###.##").ToString());
+            DT_FormUtils.ThreadInvoke(tb_act_pos, () => tb_act_pos.Text = ((float)DeLib.DeLibNET.DapiStepperCommand(handle, (uint)comboBox_ChannelArea.SelectedIndex, 0xC0000005u, 0, 0, 0, 0)).ToString("###.##"));
             DELIB_UTILITIES.IsErrorLog(log.AddText);
             
             // Status word 2 holds the switch bits: bit 0 is end switch 0, bit 1 end switch 1, bit
