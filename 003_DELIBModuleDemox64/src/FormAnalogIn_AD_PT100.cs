@@ -379,9 +379,9 @@ public class FormAnalogIn_AD_PT100 : Form
     {
         switch (mode)
         {
-            // 0xFFFF is OBJ_MODE_PT100, and it has the same value as OBJ_MODE_NONE. Any mode with
-            // that value selects PT100 measuring and skips DapiADSetMode.
-            case 0xFFFF:
+            // OBJ_MODE_PT100 has the same value as OBJ_MODE_NONE. Any mode with that value selects
+            // PT100 measuring and skips DapiADSetMode.
+            case OBJ_MODE_PT100:
                 cfgMeasureMode = MEASURE_MODE_PT100;
                 break;
             // The current-range cases and the default both choose MEASURE_MODE_AD. For AD the unit
@@ -402,7 +402,7 @@ public class FormAnalogIn_AD_PT100 : Form
         string texttemp = DT_FormUtils.ControlAndList_GetIndexText(comboBox_Mode);
         DT_FormUtils.SetControl(label_ModeReadback, "Mode: " + texttemp);
 
-        if (mode != 0xFFFF)
+        if (mode != OBJ_MODE_PT100)
         {      //PT100 has no mode
             // The new mode is written only to the visible channels, cfgChannelStart ..
             // cfgChannelStart+cfgLoopEnd-1. Channels on other pages keep their own mode.

@@ -200,7 +200,7 @@ public partial class FormAnalogOut : Form
         {
             // The loop runs over all eight lines, not cfgLoopEnd, so lines beyond the last channel
             // are hidden. Names and modes are fetched only for visible lines.
-            string t = FormConfigIONamesUtils.GetChannelName(7, (uint)(i + cfgChannelStart));
+            string t = FormConfigIONamesUtils.GetChannelName(IO_TYPE.DA, (uint)(i + cfgChannelStart));
             DT_FormUtils.ThreadInvoke(arrayLabelNames[i], () => arrayLabelNames[i].Text = t);
             bool vis;
             if (i < cfgLoopEnd) { vis = true; } else { vis = false; }

@@ -179,7 +179,7 @@ public class FormDICounter : System.Windows.Forms.Form {
             // All eight rows are updated, not just the active ones, so rows past cfgLoopEnd are
             // hidden and their stale values disappear.
             for (int i = 0; i < MAX_CH_PER_FORM; i++) {
-                t = FormConfigIONamesUtils.GetChannelName(1, (uint) (i + cfgChannelStart) );                
+                t = FormConfigIONamesUtils.GetChannelName(IO_TYPE.DI_CNT, (uint) (i + cfgChannelStart) );                
                 DT_FormUtils.ThreadInvoke(this.arrayLabelNames[i], () => {
                     this.arrayLabelNames[i].Text =  t;
                 });

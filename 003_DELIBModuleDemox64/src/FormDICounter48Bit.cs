@@ -166,12 +166,12 @@ public class FormDICounter48Bit : Form
 
             switch (this.global_mode)
             {
-                case 0:
-                case 1:
+                case (uint)CounterMode.READ_RISINGEDGE:
+                case (uint)CounterMode.READ_RISINGEDGE_X2:
                 // The first three modes show the raw 32-bit count in hex.
-                case 2: DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = value.ToString("X"));
+                case (uint)CounterMode.READ_RISINGEDGE_X4: DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = value.ToString("X"));
                     break;
-                case 13:
+                case (uint)CounterMode.USER_PERIODIC_TIME:
                     double val = 0.0;
                     DT_FormUtils.ThreadInvoke(this, () =>
                     {
@@ -200,10 +200,10 @@ public class FormDICounter48Bit : Form
                     // that call has stored by now.
                     DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = val.ToString("0.000"));
                     break;
-                case 14:
+                case (uint)CounterMode.USER_FREQUENCY:
                     DT_FormUtils.ThreadInvoke(arraytextBox_Value[i], () => arraytextBox_Value[i].Text = value.ToString());
                     break;
-                case 15:
+                case (uint)CounterMode.USER_PWM:
                     // The product is computed in uint, so with a count above 42949672
                     // (uint.MaxValue / 100) the multiply wraps in the default unchecked context
                     // before the divide. Example: 32768 * 100 / 65535 = 50.
@@ -287,18 +287,18 @@ public class FormDICounter48Bit : Form
         unit = "";
         switch (comboBoxIndex)
         {
-            case 0:
-            case 1:
-            case 2: unit = "";
+            case (uint)CounterMode.READ_RISINGEDGE:
+            case (uint)CounterMode.READ_RISINGEDGE_X2:
+            case (uint)CounterMode.READ_RISINGEDGE_X4: unit = "";
                 break;
             // This reads the sub-mode text as the unit and goes through the form's thread because
             // it touches the combo box.
-            case 13: DT_FormUtils.ThreadInvoke(this, () => unit = this.comboBox_SubMode.Items[this.comboBox_SubMode.SelectedIndex].ToString());
+            case (uint)CounterMode.USER_PERIODIC_TIME: DT_FormUtils.ThreadInvoke(this, () => unit = this.comboBox_SubMode.Items[this.comboBox_SubMode.SelectedIndex].ToString());
                 break;
-            case 14: 
+            case (uint)CounterMode.USER_FREQUENCY: 
                 unit = "Hz";
                 break;
-            case 15: unit = "%"; 
+            case (uint)CounterMode.USER_PWM: unit = "%"; 
                 break;
             default: unit = "";
                 break;

@@ -125,7 +125,7 @@ public class FormPWMOut : Form
 		{
 			// Names are fetched for all 16 rows, also hidden ones, so labels past the last channel
 			// may get names of channels that do not exist.
-			string t = FormConfigIONamesUtils.GetChannelName(8, (uint)(i + cfgChannelStart));
+			string t = FormConfigIONamesUtils.GetChannelName(IO_TYPE.PWM, (uint)(i + cfgChannelStart));
 			DT_FormUtils.ThreadInvoke(arrayLabelNames[i], ()=>arrayLabelNames[i].Text = t );
 			
 			bool vis;

@@ -962,7 +962,7 @@ public class FormPulseGenerator : Form
             bool vis;
 
             // Label channel names
-            t = FormConfigIONamesUtils.GetChannelName(11, (uint)(i + cfgChannelStart));
+            t = FormConfigIONamesUtils.GetChannelName(IO_TYPE.PULSEGEN, (uint)(i + cfgChannelStart));
             DT_FormUtils.ThreadInvoke(arrayLabelNames[i], () => arrayLabelNames[i].Text = t);
 
             // channels only for cfg count         

@@ -76,42 +76,42 @@ namespace DELIB_Module_Demo_x64 {
 
         // Mittelwertbildung sekundentlich
         private DT.Timer Mittelwertbildung1secTimer;
-        private float[] ad_adval_mittelwertbildung1sec = new float[16]; // Acc Aufsammeln
-        private float[] ad_adval_r_mittelwertbildung1sec = new float[16]; // Acc Aufsammeln
+        private float[] ad_adval_mittelwertbildung1sec = new float[MAX_CH_PER_FORM]; // Acc Aufsammeln
+        private float[] ad_adval_r_mittelwertbildung1sec = new float[MAX_CH_PER_FORM]; // Acc Aufsammeln
         private bool cfgMittelwertbildung1secIsActive = false; // an-aus
         private uint ad_cnt_mittelwertbildung1sec = 0; // Count
 
         /// <summary>physikalische Adc Variablen, aus Modul gelesen</summary>
-        public float[] ad_adval = new float[16];
+        public float[] ad_adval = new float[MAX_CH_PER_FORM];
         /// <summary>physikalische Adc Variablen, aus Modul gelesen</summary>
-        public float[] ad_adval_r = new float[16];
-        private string[] ad_adval_text = new string[16];
+        public float[] ad_adval_r = new float[MAX_CH_PER_FORM];
+        private string[] ad_adval_text = new string[MAX_CH_PER_FORM];
         private string cfg_float_format = "";
 
         public string cfgUnit_1 = "";
         private string cfgUnit_1_milli = "";
 
         // Zusatzinformationen
-        private float[] ad_adval_min = new float[16];
-        private float[] ad_adval_max = new float[16];
+        private float[] ad_adval_min = new float[MAX_CH_PER_FORM];
+        private float[] ad_adval_max = new float[MAX_CH_PER_FORM];
 
-        private float[] ad_calc_mitte = new float[16];
-        private float[] ad_calc_abweichung_proz = new float[16];
-        private float[] ad_calc_abweichung_volt = new float[16];
-        private float[] ad_calc_xxx = new float[16];
+        private float[] ad_calc_mitte = new float[MAX_CH_PER_FORM];
+        private float[] ad_calc_abweichung_proz = new float[MAX_CH_PER_FORM];
+        private float[] ad_calc_abweichung_volt = new float[MAX_CH_PER_FORM];
+        private float[] ad_calc_xxx = new float[MAX_CH_PER_FORM];
 
         private bool cfgMeasurementMinMaxShow = false;
         private uint measurementMinMax10secCount;
         private DT.Timer measurementMinMax10secTimer;
 
-        private Label[] arrayLabelNames = new Label[16];
-        private TextBox[] arraytextBox_Values = new TextBox[16];
-        private Label[] arraylabel_Units = new Label[16];
-        private Label[] arrayLabelValueMin = new Label[16];
-        private Label[] arrayLabelValueMax = new Label[16];
-        private Label[] arrayLabelValueAvg = new Label[16];
-        private Label[] arrayLabelValueDiffP = new Label[16];
-        private Label[] arrayLabelValueDiffN = new Label[16];
+        private Label[] arrayLabelNames = new Label[MAX_CH_PER_FORM];
+        private TextBox[] arraytextBox_Values = new TextBox[MAX_CH_PER_FORM];
+        private Label[] arraylabel_Units = new Label[MAX_CH_PER_FORM];
+        private Label[] arrayLabelValueMin = new Label[MAX_CH_PER_FORM];
+        private Label[] arrayLabelValueMax = new Label[MAX_CH_PER_FORM];
+        private Label[] arrayLabelValueAvg = new Label[MAX_CH_PER_FORM];
+        private Label[] arrayLabelValueDiffP = new Label[MAX_CH_PER_FORM];
+        private Label[] arrayLabelValueDiffN = new Label[MAX_CH_PER_FORM];
 
         private List<uint> comboVal_Mode = new List<uint>();
         #endregion
@@ -143,7 +143,7 @@ namespace DELIB_Module_Demo_x64 {
             EventResetMinMaxValues();
 
             string bind = "-";
-            for (uint i = 0; i < 16; i++) {
+            for (uint i = 0; i < MAX_CH_PER_FORM; i++) {
                 DT_FormUtils.SetControl(arrayLabelValueMin[i], bind);
                 DT_FormUtils.SetControl(arrayLabelValueMax[i], bind);
                 DT_FormUtils.SetControl(arrayLabelValueAvg[i], bind);
@@ -351,7 +351,7 @@ namespace DELIB_Module_Demo_x64 {
             // Mittelwertbildung 1000ms starten
             Mittelwertbildung1secTimer = new DT.Timer();
             Mittelwertbildung1secTimer.TimerStart();
-            for (uint i = 0; i < 16; i++) {
+            for (uint i = 0; i < MAX_CH_PER_FORM; i++) {
                 ad_adval_mittelwertbildung1sec[i] = 0;
                 ad_adval_r_mittelwertbildung1sec[i] = 0; // Acc Aufsammeln
             }
@@ -396,7 +396,7 @@ namespace DELIB_Module_Demo_x64 {
 
                     // All 16 slots are divided, not just cfgLoopEnd. Slots beyond the visible rows
                     // only ever hold zero sums.
-                    for (uint i = 0; i < 16; i++) {
+                    for (uint i = 0; i < MAX_CH_PER_FORM; i++) {
                         ad_adval[i] = ad_adval_mittelwertbildung1sec[i] / (float)ad_cnt_mittelwertbildung1sec;
                         ad_adval_text[i] = ad_adval[i].ToString(cfg_float_format);
 
@@ -605,7 +605,7 @@ namespace DELIB_Module_Demo_x64 {
                 case 999: //  PM_TYPE_NONE     with maximum of 0 channel
                     #region //
                     // Code 999 hides all 16 rows and puts a message into label_Error.
-                    for (uint i = 0; i < 16; i++) {
+                    for (uint i = 0; i < MAX_CH_PER_FORM; i++) {
                         GUILineEnableDisable(i, false);
                     }
                     txt = "Messmodus ist illegal";
@@ -988,7 +988,7 @@ namespace DELIB_Module_Demo_x64 {
             // The mode is then sent to every visible channel of the current window.
             EventChangeMode(dapi_mode);
 
-            for (uint i = 0; i < 16; i++) {
+            for (uint i = 0; i < MAX_CH_PER_FORM; i++) {
                 guiCalcValuesLineSetColor(i, Color.Gray, FontStyle.Regular);
 
 
@@ -1152,7 +1152,7 @@ namespace DELIB_Module_Demo_x64 {
         /// </summary>
         public void guiCalcValuesSetColor(uint spalte, Color col, FontStyle fon) {
 
-            for (int i = 0; i < 16; i++) { // loop über 16 Zeilen
+            for (int i = 0; i < MAX_CH_PER_FORM; i++) { // loop über 16 Zeilen
                 switch (spalte) {
                     case 1:
                         DT_FormUtils.ThreadInvoke(arrayLabelValueMin[i], () => { arrayLabelValueMin[i].ForeColor = col; });
@@ -1231,7 +1231,7 @@ namespace DELIB_Module_Demo_x64 {
         private void comboBox_ChannelArea_SelectedIndexChanged(object sender, EventArgs e) {
             if (comboBox_ChannelArea_event_enabled == true) {
                 // Each channel-area entry covers 16 channels. Index 2 gives start channel 32.
-                uint xx = (uint)(comboBox_ChannelArea.SelectedIndex) * 16;
+                uint xx = (uint)(comboBox_ChannelArea.SelectedIndex) * MAX_CH_PER_FORM;
                 EventActionList.Add(new EventAction((Control)sender, () => EventSetChannelStart_Count(xx, cfgChannelCount, cfgChannelSteps)));
             }
         }

@@ -42,7 +42,7 @@ namespace DIGITAL_DELIB_APP
             cfgLoopEnd = 0;
 
 
-            FormConfigIONamesUtils.FillComboBoxWithChannelNames(comboBox_ChannelArea, cfgChannelCount, 1);
+            FormConfigIONamesUtils.FillComboBoxWithChannelNames(comboBox_ChannelArea, cfgChannelCount, MAX_CH_PER_FORM);
             EventSetChannelStart_Count(0, cfgChannelCount);
             Stepper.Text = "Stepper (MTR " + cfgChannelCount.ToString() + ")";
             Size = DT.SIZE_SUB_FORM;
@@ -159,13 +159,13 @@ namespace DIGITAL_DELIB_APP
         private void EventSetChannelStart_Count(uint xx, uint ChannelCount) {
             cfgChannelStart = xx;
             cfgChannelCount = ChannelCount;
-            cfgLoopEnd = 1;
+            cfgLoopEnd = MAX_CH_PER_FORM;
             if (cfgLoopEnd > (cfgChannelCount - cfgChannelStart)) {
                 cfgLoopEnd = (cfgChannelCount - cfgChannelStart);
             }
             string channelName;
-            for (int ii = 0; ii < 1; ii++) {
-                channelName = FormConfigIONamesUtils.GetChannelName(12, (uint)(ii + cfgChannelStart));
+            for (int ii = 0; ii < MAX_CH_PER_FORM; ii++) {
+                channelName = FormConfigIONamesUtils.GetChannelName(IO_TYPE.STEPPER, (uint)(ii + cfgChannelStart));
             }
         }
 
