@@ -63,13 +63,13 @@ public class DT_E2Utils
 			    // 1.Low-Byte im E2 speichern
 			    uint data = (ch*2);		                // lower byte - Index im E2 des Moduls
 			    uint command = mode & 0x00FF;   // lower byte - Parameter
-			    DeLibNET.DapiSpecialCommand(handle, 4026535941u, 0u, data, command);
+			    DeLibNET.DapiSpecialCommand(handle, 0xF0001005u, 0u, data, command);
 			    
 			    // 2.High-Byte im E2 speichern
 			    data = ch*2+1;		        // Index im E2 des Moduls
 			    // Mode bits above 0xFFFF are dropped; only two bytes per channel are stored.
 			    command = (mode & 0xFF00) >> 8;   // higher byte - Parameter
-			    DeLibNET.DapiSpecialCommand(handle, 4026535941u, 0u, data, command);        
+			    DeLibNET.DapiSpecialCommand(handle, 0xF0001005u, 0u, data, command);        
             }
 
             /// <summary>
@@ -100,13 +100,13 @@ public class DT_E2Utils
                 // Only the low 16 bits of abgleichwert are written, e.g. 0x0102 gives LSB 0x02,
                 // MSB 0x01.
                 uint parameter = abgleichwert & 0xFF;
-                retVal = DeLibNET.DapiSpecialCommand(handle, 4026535941u, command, data, parameter);
+                retVal = DeLibNET.DapiSpecialCommand(handle, 0xF0001005u, command, data, parameter);
                 if (retVal != 0) return 1;
 	
                 // 2. OffsetWert (MSB)
                 data = ch * 4 + 1;                      // Index
                 parameter = (abgleichwert >> 8) & 0xFF;
-                retVal = DeLibNET.DapiSpecialCommand(handle, 4026535941u, command, data, parameter);
+                retVal = DeLibNET.DapiSpecialCommand(handle, 0xF0001005u, command, data, parameter);
                 if (retVal != 0) return 1;
 
                 return 0;
@@ -125,13 +125,13 @@ public class DT_E2Utils
                 uint command = 0;
                 uint data = ch * 4 + 2;                 // Index
                 uint parameter = abgleichwert & 0xFF;
-                retVal = DeLibNET.DapiSpecialCommand(handle, 4026535941u, command, data, parameter);
+                retVal = DeLibNET.DapiSpecialCommand(handle, 0xF0001005u, command, data, parameter);
                 if (retVal != 0) return 1;
 	
                 // 2.GainWert (MSB)
                 data = ch * 4 + 3;                      // Index
                 parameter = (abgleichwert >> 8) & 0xFF;
-                retVal = DeLibNET.DapiSpecialCommand(handle, 4026535941u, command, data, parameter);
+                retVal = DeLibNET.DapiSpecialCommand(handle, 0xF0001005u, command, data, parameter);
                 if (retVal != 0) return 1;
 
                 return 0;

@@ -146,7 +146,7 @@ public class FormDICounter : System.Windows.Forms.Form {
                 // The latched box shows 0 whenever the module lacks the feature bit tested below.
                 data2 = 0;
                 // The latched read is issued only when this bit is set in SW_Feature_1.
-                if ((module.MS_io_config.SW_Feature_1 & 524288u) != 0) {
+                if ((module.MS_io_config.SW_Feature_1 & 0x80000u) != 0) {
                     // Mode 2u reads the latched value. It is kept apart from the live read above
                     // so the live counter is not reset by this call.
                     data2 = DeLib.DeLibNET.DapiDIGetCounter(handle, (i + cfgChannelStart), 2u);
