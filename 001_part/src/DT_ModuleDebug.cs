@@ -17,9 +17,9 @@ public class DT_ModuleDebug : Form
   private Button button1;
   private System.ComponentModel.IContainer components = null;
 
-  public DT_ModuleDebug(uint xxmodule_ID)
+  public DT_ModuleDebug(uint _module_ID)
   {
-    module_ID = xxmodule_ID;
+    module_ID = _module_ID;
 
     log = new DT.Log(new DT_Log.Constructor(){
       formMain = this,

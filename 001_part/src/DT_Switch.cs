@@ -10,7 +10,7 @@ using DT_DCU.Properties;
 /// </summary>
 public class DT_Switch : Label
 {
-  private EventHandler checked__CheckedChanged;
+  private EventHandler _checkedChanged;
 
   public event EventHandler CheckedChanged
   {
@@ -19,12 +19,12 @@ public class DT_Switch : Label
     [MethodImpl(MethodImplOptions.Synchronized)]
     add
     {
-      checked__CheckedChanged += value;
+      _checkedChanged += value;
     }
     [MethodImpl(MethodImplOptions.Synchronized)]
     remove
     {
-      checked__CheckedChanged -= value;
+      _checkedChanged -= value;
     }
   }
 
@@ -80,7 +80,7 @@ public class DT_Switch : Label
         }
             
 
-        if (checked__CheckedChanged != null)
-            checked__CheckedChanged(this, e);
+        if (_checkedChanged != null)
+            _checkedChanged(this, e);
     }
 }

@@ -24,7 +24,7 @@ public class DtInstaller : UserControl
     /// <summary>
     /// Number of rows Init creates.
     /// </summary>
-    private const int def = 5;
+    private const int ROW_COUNT = 5;
 
     [Browsable(true), 
      ListBindable(true), 
@@ -168,7 +168,7 @@ public class DtInstaller : UserControl
         // Rows land at y = 35, 70, 105, 140, 175.
         int top = HEIGHT;
 
-        for (int i = 0; i != def; ++i)
+        for (int i = 0; i != ROW_COUNT; ++i)
         {
             // One font per row, shared by that row's label and checkbox.
             var font = new Font("Arial", 12.25f);

@@ -887,56 +887,56 @@ public class CalibrationControl : Form
     #region eventhandling
 
     /// <summary>
-    /// Enables every control when a measurement starts; EventStopMeasurement passes true to the
-    /// same calls.
+    /// Disables every control while a measurement runs; EventStopMeasurement passes true to the
+    /// same calls and enables them again.
     /// </summary>
     public void EventStartMeasurement()
     {
-        bool disabled = false;
-        DT_FormUtils.SetControl(this.label_Namearea, false, disabled);
-        DT_FormUtils.SetControl(this.comboBox_Mode, false, disabled);
-        DT_FormUtils.SetControl(this.comboBox_ChannelArea, false, disabled);
-        DT_FormUtils.SetControl(this.button_Links, false, disabled);
-        DT_FormUtils.SetControl(this.button_Mitte, false, disabled);
-        DT_FormUtils.SetControl(this.button_Rechts, false, disabled);
-        DT_FormUtils.SetControl(this.button_Start, false, disabled);
-        DT_FormUtils.SetControl(this.button_0, false, disabled);
-        DT_FormUtils.SetControl(this.button_1, false, disabled);
-        DT_FormUtils.SetControl(this.button_2, false, disabled);
-        DT_FormUtils.SetControl(this.button_3, false, disabled);
-        DT_FormUtils.SetControl(this.button_4, false, disabled);
-        DT_FormUtils.SetControl(this.button_5, false, disabled);
-        DT_FormUtils.SetControl(this.button_6, false, disabled);
-        DT_FormUtils.SetControl(this.button_7, false, disabled);
+        bool enabled = false;
+        DT_FormUtils.SetControl(this.label_Namearea, false, enabled);
+        DT_FormUtils.SetControl(this.comboBox_Mode, false, enabled);
+        DT_FormUtils.SetControl(this.comboBox_ChannelArea, false, enabled);
+        DT_FormUtils.SetControl(this.button_Links, false, enabled);
+        DT_FormUtils.SetControl(this.button_Mitte, false, enabled);
+        DT_FormUtils.SetControl(this.button_Rechts, false, enabled);
+        DT_FormUtils.SetControl(this.button_Start, false, enabled);
+        DT_FormUtils.SetControl(this.button_0, false, enabled);
+        DT_FormUtils.SetControl(this.button_1, false, enabled);
+        DT_FormUtils.SetControl(this.button_2, false, enabled);
+        DT_FormUtils.SetControl(this.button_3, false, enabled);
+        DT_FormUtils.SetControl(this.button_4, false, enabled);
+        DT_FormUtils.SetControl(this.button_5, false, enabled);
+        DT_FormUtils.SetControl(this.button_6, false, enabled);
+        DT_FormUtils.SetControl(this.button_7, false, enabled);
     }
 
     public void EventStopMeasurement()
     {
-        bool disabled = true;
-        DT_FormUtils.SetControl(this.label_Namearea, false, disabled);
-        DT_FormUtils.SetControl(this.comboBox_Mode, false, disabled);
-        DT_FormUtils.SetControl(this.comboBox_ChannelArea, false, disabled);
-        DT_FormUtils.SetControl(this.button_Links, false, disabled);
-        DT_FormUtils.SetControl(this.button_Mitte, false, disabled);
-        DT_FormUtils.SetControl(this.button_Rechts, false, disabled);
-        DT_FormUtils.SetControl(this.button_Start, false, disabled);
-        DT_FormUtils.SetControl(this.button_0, false, disabled);
-        DT_FormUtils.SetControl(this.button_1, false, disabled);
-        DT_FormUtils.SetControl(this.button_2, false, disabled);
-        DT_FormUtils.SetControl(this.button_3, false, disabled);
-        DT_FormUtils.SetControl(this.button_4, false, disabled);
-        DT_FormUtils.SetControl(this.button_5, false, disabled);
-        DT_FormUtils.SetControl(this.button_6, false, disabled);
-        DT_FormUtils.SetControl(this.button_7, false, disabled);
+        bool enabled = true;
+        DT_FormUtils.SetControl(this.label_Namearea, false, enabled);
+        DT_FormUtils.SetControl(this.comboBox_Mode, false, enabled);
+        DT_FormUtils.SetControl(this.comboBox_ChannelArea, false, enabled);
+        DT_FormUtils.SetControl(this.button_Links, false, enabled);
+        DT_FormUtils.SetControl(this.button_Mitte, false, enabled);
+        DT_FormUtils.SetControl(this.button_Rechts, false, enabled);
+        DT_FormUtils.SetControl(this.button_Start, false, enabled);
+        DT_FormUtils.SetControl(this.button_0, false, enabled);
+        DT_FormUtils.SetControl(this.button_1, false, enabled);
+        DT_FormUtils.SetControl(this.button_2, false, enabled);
+        DT_FormUtils.SetControl(this.button_3, false, enabled);
+        DT_FormUtils.SetControl(this.button_4, false, enabled);
+        DT_FormUtils.SetControl(this.button_5, false, enabled);
+        DT_FormUtils.SetControl(this.button_6, false, enabled);
+        DT_FormUtils.SetControl(this.button_7, false, enabled);
     }
 
     /// <summary>
     /// Called from the queued button actions; the state is taken as given, with no check that it
     /// exists.
     /// </summary>
-    public void EventGoStateWhenButtonPressed(uint xx)
+    public void EventGoStateWhenButtonPressed(uint state)
     {
-        calib_sm_state = xx;
+        calib_sm_state = state;
     }
 
     /// <summary>
@@ -1080,24 +1080,24 @@ public class CalibrationControl : Form
     /// <summary>
     /// Lines other than 0..4 are ignored.
     /// </summary>
-    private void guiStatusSet(uint line, string xx)
+    private void guiStatusSet(uint line, string text)
     {
         switch (line)
         {
             case 0:
-                DT_FormUtils.SetControl(this.label_Status0, xx);
+                DT_FormUtils.SetControl(this.label_Status0, text);
                 break;
             case 1:
-                DT_FormUtils.SetControl(this.label_Status1, xx);
+                DT_FormUtils.SetControl(this.label_Status1, text);
                 break;
             case 2:
-                DT_FormUtils.SetControl(this.label_Status2, xx);
+                DT_FormUtils.SetControl(this.label_Status2, text);
                 break;
             case 3:
-                DT_FormUtils.SetControl(this.label_Status3, xx);
+                DT_FormUtils.SetControl(this.label_Status3, text);
                 break;
             case 4:
-                DT_FormUtils.SetControl(this.label_Status4, xx);
+                DT_FormUtils.SetControl(this.label_Status4, text);
                 break;
         }
     }
@@ -1115,74 +1115,74 @@ public class CalibrationControl : Form
     /// switches the button off. The target is read when the queued click runs, not when the button
     /// is clicked, so a new target set in between is the one used.
     /// </summary>
-    private void guiButtonSet(string type, string xx, uint new_state)
+    private void guiButtonSet(string type, string text, uint new_state)
     {
-        bool disabled = true;
-        if (xx == "")
+        bool enabled = true;
+        if (text == "")
         {
-            disabled = false;
+            enabled = false;
         }
 
         switch (type)
         {
             case "S":
-                DT_FormUtils.SetControl(this.button_Start, disabled);
-                DT_FormUtils.SetControl(this.button_Start, xx);
+                DT_FormUtils.SetControl(this.button_Start, enabled);
+                DT_FormUtils.SetControl(this.button_Start, text);
                 this.state_when_button_Start = new_state;
                 break;
             case "L":
-                DT_FormUtils.SetControl(this.button_Links, disabled);
-                DT_FormUtils.SetControl(this.button_Links, xx);
+                DT_FormUtils.SetControl(this.button_Links, enabled);
+                DT_FormUtils.SetControl(this.button_Links, text);
                 this.state_when_button_Links = new_state;
                 break;
             case "M":
-                DT_FormUtils.SetControl(this.button_Mitte, disabled);
-                DT_FormUtils.SetControl(this.button_Mitte, xx);
+                DT_FormUtils.SetControl(this.button_Mitte, enabled);
+                DT_FormUtils.SetControl(this.button_Mitte, text);
                 this.state_when_button_Mitte = new_state;
                 break;
             case "R":
-                DT_FormUtils.SetControl(this.button_Rechts, disabled);
-                DT_FormUtils.SetControl(this.button_Rechts, xx);
+                DT_FormUtils.SetControl(this.button_Rechts, enabled);
+                DT_FormUtils.SetControl(this.button_Rechts, text);
                 this.state_when_button_Rechts = new_state;
                 break;
             case "0":
-                DT_FormUtils.SetControl(this.button_0, disabled);
-                DT_FormUtils.SetControl(this.button_0, xx);
+                DT_FormUtils.SetControl(this.button_0, enabled);
+                DT_FormUtils.SetControl(this.button_0, text);
                 this.state_when_button_0 = new_state;
                 break;
             case "1":
-                DT_FormUtils.SetControl(this.button_1, disabled);
-                DT_FormUtils.SetControl(this.button_1, xx);
+                DT_FormUtils.SetControl(this.button_1, enabled);
+                DT_FormUtils.SetControl(this.button_1, text);
                 this.state_when_button_1 = new_state;
                 break;
             case "2":
-                DT_FormUtils.SetControl(this.button_2, disabled);
-                DT_FormUtils.SetControl(this.button_2, xx);
+                DT_FormUtils.SetControl(this.button_2, enabled);
+                DT_FormUtils.SetControl(this.button_2, text);
                 this.state_when_button_2 = new_state;
                 break;
             case "3":
-                DT_FormUtils.SetControl(this.button_3, disabled);
-                DT_FormUtils.SetControl(this.button_3, xx);
+                DT_FormUtils.SetControl(this.button_3, enabled);
+                DT_FormUtils.SetControl(this.button_3, text);
                 this.state_when_button_3 = new_state;
                 break;
             case "4":
-                DT_FormUtils.SetControl(this.button_4, disabled);
-                DT_FormUtils.SetControl(this.button_4, xx);
+                DT_FormUtils.SetControl(this.button_4, enabled);
+                DT_FormUtils.SetControl(this.button_4, text);
                 this.state_when_button_4 = new_state;
                 break;
             case "5":
-                DT_FormUtils.SetControl(this.button_5, disabled);
-                DT_FormUtils.SetControl(this.button_5, xx);
+                DT_FormUtils.SetControl(this.button_5, enabled);
+                DT_FormUtils.SetControl(this.button_5, text);
                 this.state_when_button_5 = new_state;
                 break;
             case "6":
-                DT_FormUtils.SetControl(this.button_6, disabled);
-                DT_FormUtils.SetControl(this.button_6, xx);
+                DT_FormUtils.SetControl(this.button_6, enabled);
+                DT_FormUtils.SetControl(this.button_6, text);
                 this.state_when_button_6 = new_state;
                 break;
             case "7":
-                DT_FormUtils.SetControl(this.button_7, disabled);
-                DT_FormUtils.SetControl(this.button_7, xx);
+                DT_FormUtils.SetControl(this.button_7, enabled);
+                DT_FormUtils.SetControl(this.button_7, text);
                 this.state_when_button_7 = new_state;
                 break;
         }

@@ -316,15 +316,15 @@ public class FormAnalogIn_AD_PT100 : Form
     }
 
     /// <summary>
-    /// Selects the page that starts at channel xx. cfgLoopEnd = min(16, ChannelCount - xx). For
-    /// example, 40 channels with xx = 32 gives 8 visible rows. All values are uint, so xx must not
-    /// exceed ChannelCount.
+    /// Selects the page that starts at channel channelStart. cfgLoopEnd = min(16, ChannelCount -
+    /// channelStart). For example, 40 channels with channelStart = 32 gives 8 visible rows. All
+    /// values are uint, so channelStart must not exceed ChannelCount.
     /// </summary>
-    private void EventSetChannelStart_Count(uint xx, uint ChannelCount)
+    private void EventSetChannelStart_Count(uint channelStart, uint ChannelCount)
     {
         string names;
         bool b_Visible;
-        cfgChannelStart = xx; cfgChannelCount = ChannelCount;
+        cfgChannelStart = channelStart; cfgChannelCount = ChannelCount;
         cfgLoopEnd = MAX_CH_PER_FORM;
         if (cfgLoopEnd > (cfgChannelCount - cfgChannelStart))
         {
@@ -399,8 +399,8 @@ public class FormAnalogIn_AD_PT100 : Form
         }
 
 
-        string texttemp = DT_FormUtils.ControlAndList_GetIndexText(comboBox_Mode);
-        DT_FormUtils.SetControl(label_ModeReadback, "Mode: " + texttemp);
+        string modeText = DT_FormUtils.ControlAndList_GetIndexText(comboBox_Mode);
+        DT_FormUtils.SetControl(label_ModeReadback, "Mode: " + modeText);
 
         if (mode != OBJ_MODE_PT100)
         {      //PT100 has no mode
@@ -426,11 +426,11 @@ public class FormAnalogIn_AD_PT100 : Form
     }
 
     /// <summary>
-    /// module_nr is the page index. The filter level xx is packed above it as (xx &lt;&lt; 8) |
+    /// module_nr is the page index. The filter level is packed above it as (filter &lt;&lt; 8) |
     /// module_nr, so module_nr must fit in 8 bits. The command is sent only to AD VCC1_16 hardware,
     /// identified by the top byte of HW_Interface_1.
     /// </summary>
-    private void EventSetFilter(uint module_nr, uint xx)
+    private void EventSetFilter(uint module_nr, uint filter)
     {
         if (cfgMeasureMode != MEASURE_MODE_PT100)
         {
@@ -438,7 +438,7 @@ public class FormAnalogIn_AD_PT100 : Form
             {                       // > 0: IO min 1 AD Channel
                 if ((module.MS_io_config.HW_Interface_1 & HW_INTERFACE_1_AD_MASK) == HW_INTERFACE_1_AD_VCC1_16)
                 {  //module is AD VCC1_16
-                    DeLib.DeLibNET.DapiSpecialCommand(handle, OBJ_SP_FUNC_BASE__MODULE_AD_FADC, OBJ_SP_FUNC_AD_FILTER, ((xx << 8) | module_nr), 0);
+                    DeLib.DeLibNET.DapiSpecialCommand(handle, OBJ_SP_FUNC_BASE__MODULE_AD_FADC, OBJ_SP_FUNC_AD_FILTER, ((filter << 8) | module_nr), 0);
                     DELIB_UTILITIES.IsErrorLog(log.AddText);
                 }
             }
@@ -459,24 +459,24 @@ public class FormAnalogIn_AD_PT100 : Form
 
         DT_FormUtils.ControlAndList_Clear(comboBox_Mode, ref comboVal_Mode);   //clear mode selection
         uint modecount = 0; uint mode;
-        string strTest;
+        string txt;
         // Probes candidate ranges 0..9 in order. Case 10 falls to default, sets OBJ_MODE_NONE and
         // ends the loop. A new range must get its own case below 10, or it is never probed.
         do
         {
             switch (modecount)
             {
-                case 0: strTest = "± 10V"; mode = OBJ_MODE_AD_N10V_P10V; break;
-                case 1: strTest = "± 5V"; mode = OBJ_MODE_AD_N5V_P5V; break;
-                case 2: strTest = "± 2.5V"; mode = OBJ_MODE_AD_N2_5V_P2_5V; break;
-                case 3: strTest = "0-10V"; mode = OBJ_MODE_AD_0V_P10V; break;
-                case 4: strTest = "0-5V"; mode = OBJ_MODE_AD_0V_P5V; break;
-                case 5: strTest = "0-2.5V"; mode = OBJ_MODE_AD_0V_P2_5V; break;
-                case 6: strTest = "0-20mA"; mode = OBJ_MODE_AD_0_20mA; break;
-                case 7: strTest = "4-20mA"; mode = OBJ_MODE_AD_4_20mA; break;
-                case 8: strTest = "0-24mA"; mode = OBJ_MODE_AD_0_24mA; break;
-                case 9: strTest = "0-50mA"; mode = OBJ_MODE_AD_0_50mA; break;
-                default: strTest = ""; mode = OBJ_MODE_NONE; break;
+                case 0: txt = "± 10V"; mode = OBJ_MODE_AD_N10V_P10V; break;
+                case 1: txt = "± 5V"; mode = OBJ_MODE_AD_N5V_P5V; break;
+                case 2: txt = "± 2.5V"; mode = OBJ_MODE_AD_N2_5V_P2_5V; break;
+                case 3: txt = "0-10V"; mode = OBJ_MODE_AD_0V_P10V; break;
+                case 4: txt = "0-5V"; mode = OBJ_MODE_AD_0V_P5V; break;
+                case 5: txt = "0-2.5V"; mode = OBJ_MODE_AD_0V_P2_5V; break;
+                case 6: txt = "0-20mA"; mode = OBJ_MODE_AD_0_20mA; break;
+                case 7: txt = "4-20mA"; mode = OBJ_MODE_AD_4_20mA; break;
+                case 8: txt = "0-24mA"; mode = OBJ_MODE_AD_0_24mA; break;
+                case 9: txt = "0-50mA"; mode = OBJ_MODE_AD_0_50mA; break;
+                default: txt = ""; mode = OBJ_MODE_NONE; break;
             };
 
             if (mode != OBJ_MODE_NONE)
@@ -486,7 +486,7 @@ public class FormAnalogIn_AD_PT100 : Form
                 // mode, so ranges the channel rejects stay out of the list.
                 DeLib.DeLibNET.DapiADSetMode(handle, ch, (mode | OBJ_MODE_ADD_AD_RETURN));
                 if (mode == DeLib.DeLibNET.DapiADGetMode(handle, ch))
-                { DT_FormUtils.ControlAndList_Add(comboBox_Mode, strTest, ref comboVal_Mode, mode); }
+                { DT_FormUtils.ControlAndList_Add(comboBox_Mode, txt, ref comboVal_Mode, mode); }
             }
             modecount++;
         } while (mode != OBJ_MODE_NONE);
@@ -529,8 +529,8 @@ public class FormAnalogIn_AD_PT100 : Form
         if (comboBox_ChannelArea_event_enabled == true)
         {
             // Page n starts at channel n * 16.
-            uint temp = (uint)comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM;
-            EventActionList.Add(new EventAction(sender as Control, () => EventSetChannelStart_Count(temp, cfgChannelCount)));
+            uint channelStart = (uint)comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM;
+            EventActionList.Add(new EventAction(sender as Control, () => EventSetChannelStart_Count(channelStart, cfgChannelCount)));
         }
     }
 
@@ -540,17 +540,17 @@ public class FormAnalogIn_AD_PT100 : Form
         {
             // SelectedIndex is mapped through comboVal_Mode, which is kept parallel to the combo
             // items. It must not be -1 here, or the lookup throws.
-            uint temp = comboVal_Mode[comboBox_Mode.SelectedIndex];
-            EventActionList.Add(new EventAction(sender as Control, () => EventChangeMode(temp)));
+            uint mode = comboVal_Mode[comboBox_Mode.SelectedIndex];
+            EventActionList.Add(new EventAction(sender as Control, () => EventChangeMode(mode)));
         }
     }
 
     private void comboBox_Filter_SelectedIndexChanged(object sender, EventArgs e)
     {
-        uint temp = (uint)comboBox_Filter.SelectedIndex;
+        uint filter = (uint)comboBox_Filter.SelectedIndex;
         // The page index is cfgChannelStart / 16, for example 2 for start channel 32.
         // cfgChannelStart is read when the action runs, not when it is queued.
-        EventActionList.Add(new EventAction(sender as Control, () => EventSetFilter(cfgChannelStart / MAX_CH_PER_FORM, temp)));
+        EventActionList.Add(new EventAction(sender as Control, () => EventSetFilter(cfgChannelStart / MAX_CH_PER_FORM, filter)));
 
     }
 

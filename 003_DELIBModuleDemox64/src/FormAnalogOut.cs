@@ -143,55 +143,56 @@ public partial class FormAnalogOut : Form
     {
 
         float readval = 0;
-        uint temp1 = 0;
         uint mode = 0;
+        uint unit = 0;
 
-        string modetxt;
+        string unittxt;
 
         // Index i is the GUI line. The module channel is i + cfgChannelStart.
         for (int i = 0; i < (int)cfgLoopEnd; i++)
         {
 
-            readval = DeLibNET.DapiDAGetValueModeUnit(handle, (uint)(i + cfgChannelStart), ref temp1, ref mode);
+            readval = DeLibNET.DapiDAGetValueModeUnit(handle, (uint)(i + cfgChannelStart), ref mode, ref unit);
             DELIB_UTILITIES.IsErrorLog(log.AddText);
 
-            switch (mode)
+            switch (unit)
             {
                 case 1:
-                    modetxt = "V";
+                    unittxt = "V";
                     break;
                 case 2:
-                    modetxt = "mA";
+                    unittxt = "mA";
                     break;
                 case 0:
-                    modetxt = "err";
+                    unittxt = "err";
                     break;
                 default:
-                    modetxt = "err";
+                    unittxt = "err";
                     break;
             }
 
             DT_FormUtils.SetControl(arrayTextboxReadback[i], readval.ToString());
-            DT_FormUtils.SetControl(arraylabel_Units[i], modetxt);
+            DT_FormUtils.SetControl(arraylabel_Units[i], unittxt);
         }
     }
 
     /// <summary>
-    /// Sets the visible page. xx is the first module channel shown in GUI line 0. cfgLoopEnd is
-    /// capped at the channels left. Example: 12 channels, xx = 8 gives 12 - 8 = 4 visible lines.
-    /// The subtraction is unsigned, so xx must not exceed ChannelCount.
+    /// Sets the visible page. channelStart is the first module channel shown in GUI line 0.
+    /// cfgLoopEnd is capped at the channels left. Example: 12 channels, channelStart = 8 gives
+    /// 12 - 8 = 4 visible lines. The subtraction is unsigned, so channelStart must not exceed
+    /// ChannelCount.
     /// </summary>
-    private void EventSetChannelStart_Count(uint xx, uint ChannelCount)
+    private void EventSetChannelStart_Count(uint channelStart, uint ChannelCount)
     {
 
-        uint temp1;
         uint mode;
+        uint unit;
         float val = 0;
 
-        temp1 = 0;
         mode = 0;
+        unit = 0;
 
-        cfgChannelStart = xx;
+        cfgChannelStart = channelStart;
         cfgChannelCount = ChannelCount;
         cfgLoopEnd = MAX_CH_PER_FORM;
         if (cfgLoopEnd > (cfgChannelCount - cfgChannelStart)) { cfgLoopEnd = (cfgChannelCount - cfgChannelStart); }
@@ -216,7 +217,7 @@ public partial class FormAnalogOut : Form
                 // The output value is read back into both the edit box and the readback box.
                 // Writing the edit box raises TextChanged, which queues a write of the same value
                 // to the output.
-                val = DeLibNET.DapiDAGetValueModeUnit(handle, (uint)i + cfgChannelStart, ref temp1, ref mode);
+                val = DeLibNET.DapiDAGetValueModeUnit(handle, (uint)i + cfgChannelStart, ref mode, ref unit);
                 DELIB_UTILITIES.IsErrorLog(log.AddText);
                 DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], () => arraytextBox_Values[i].Text = val.ToString());
                 DT_FormUtils.ThreadInvoke(arrayTextboxReadback[i], () => arrayTextboxReadback[i].Text = val.ToString());
@@ -586,8 +587,8 @@ public partial class FormAnalogOut : Form
         {
             // Each entry of the channel area combo is one page of MAX_CH_PER_FORM channels.
             // Example: index 2 gives start channel 16.
-            uint xx = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
-            EventActionList.Add(new EventAction((Control)sender, () => EventSetChannelStart_Count(xx, cfgChannelCount)));
+            uint channelStart = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
+            EventActionList.Add(new EventAction((Control)sender, () => EventSetChannelStart_Count(channelStart, cfgChannelCount)));
         }
     }
     private void button_test_da_Click(object sender, EventArgs e)

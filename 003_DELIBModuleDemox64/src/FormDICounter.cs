@@ -160,10 +160,10 @@ public class FormDICounter : System.Windows.Forms.Form {
         /// <summary>
         /// Recieve an update event for which area to be active.
         /// </summary>
-        private void EventSetChannelStart_Count(uint xx, uint ChannelCount) {
+        private void EventSetChannelStart_Count(uint channelStart, uint ChannelCount) {
             string t;
             bool vis;
-            cfgChannelStart = xx;
+            cfgChannelStart = channelStart;
             cfgChannelCount = ChannelCount;
 
             // At most eight channels fit on the form. The last area may hold fewer. For example,
@@ -251,8 +251,8 @@ public class FormDICounter : System.Windows.Forms.Form {
             if (comboBox_ChannelArea_event_enabled) {
                 // Each combo entry stands for a block of MAX_CH_PER_FORM channels. For example,
                 // index 2 gives a start channel of 16.
-                uint xx = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
-                EventActionList.Add(new EventAction((Control)sender, delegate() { EventSetChannelStart_Count(xx, this.cfgChannelCount); }));
+                uint channelStart = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
+                EventActionList.Add(new EventAction((Control)sender, delegate() { EventSetChannelStart_Count(channelStart, this.cfgChannelCount); }));
             }
         }
         

@@ -156,9 +156,9 @@ public class FormDICounter48Bit : Form
     /// </summary>
     private void SubFormTaskMeasure()
     {
-        uint comboBoxIndex = 0;
+        uint subMode = 0;
 
-        comboBoxIndex = DT_FormUtils.ControlAndList_GetIndex(this.comboBox_SubMode, this.comboVal_SubMode);
+        subMode = DT_FormUtils.ControlAndList_GetIndex(this.comboBox_SubMode, this.comboVal_SubMode);
 
         for (uint i = 0; i < cfgLoopEnd; i++)
         {
@@ -214,10 +214,10 @@ public class FormDICounter48Bit : Form
         }
     }
 
-    private void EventSetChannelStart_Count(uint xx, uint ChannelCount)
+    private void EventSetChannelStart_Count(uint channelStart, uint ChannelCount)
     {
         // Config
-        cfgChannelStart = xx;
+        cfgChannelStart = channelStart;
         cfgChannelCount = ChannelCount;
         cfgLoopEnd = MAX_CH_PER_FORM;
         // This limits the visible rows to the channels left after the start channel. Example: 20
@@ -269,23 +269,23 @@ public class FormDICounter48Bit : Form
 
     private void EventSetModeSubModeFilter()
     {
-        uint comboBoxIndex = 0;
+        uint mode = 0;
         string unit;
 
-        comboBoxIndex = DT_FormUtils.ControlAndList_GetIndex(this.comboBox_Mode, this.comboVal_Mode);
-        uint comboBoxSubModeIndex = DT_FormUtils.ControlAndList_GetIndex(this.comboBox_SubMode, this.comboVal_SubMode);
+        mode = DT_FormUtils.ControlAndList_GetIndex(this.comboBox_Mode, this.comboVal_Mode);
+        uint subMode = DT_FormUtils.ControlAndList_GetIndex(this.comboBox_SubMode, this.comboVal_SubMode);
         uint filter = 0;
         filter = DT_FormUtils.ControlAndList_GetIndex(this.comboBox_Filter, this.comboVal_Filter);
 
         // This stores the value from the mode list, not the visible index. SubFormTaskMeasure uses
         // it to pick the display format.
-        global_mode = comboBoxIndex;
+        global_mode = mode;
         // Filter, mode and sub-mode are joined into one mode word with OR. This works only while
         // their values use separate bits; overlapping values would merge without any error.
-        uint filter_or_mode_or_submode = (filter | comboBoxIndex | comboBoxSubModeIndex);
+        uint filter_or_mode_or_submode = (filter | mode | subMode);
 
         unit = "";
-        switch (comboBoxIndex)
+        switch (mode)
         {
             case (uint)CounterMode.READ_RISINGEDGE:
             case (uint)CounterMode.READ_RISINGEDGE_X2:
@@ -525,8 +525,8 @@ public class FormDICounter48Bit : Form
     {
         // Each area covers MAX_CH_PER_FORM channels, so area index 2 starts at channel 16. The
         // value is captured here on the UI thread, before the action runs later from the task.
-        uint xx = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
-        this.EventActionList.Add (new EventAction ((Control) sender, () => this.EventSetChannelStart_Count (xx, this.cfgChannelCount)));
+        uint channelStart = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
+        this.EventActionList.Add (new EventAction ((Control) sender, () => this.EventSetChannelStart_Count (channelStart, this.cfgChannelCount)));
     }
     private void button_latch_cnt_Click (Object sender, EventArgs e)
     {

@@ -28,7 +28,7 @@ public class FormPWMOut : Form
 	private TextBox[] arraytextBox_Values = new TextBox[MAX_CH_PER_FORM];  //channel value box
 	private Label[]   arraylabel_Units = new Label[MAX_CH_PER_FORM];  //channel unit label
 
-	private List<uint> comboVal_Mode = new List<uint>();
+	private List<uint> comboVal_Frequency = new List<uint>();
 	private List<uint>[] arrayComboVal_Mode = new List<uint>[MAX_CH_PER_FORM];
 	#endregion
 
@@ -67,15 +67,15 @@ public class FormPWMOut : Form
 			DT_FormUtils.ThreadInvoke(arraytextBox_Values[i], () => arraytextBox_Values[i].TextChanged += new EventHandler(TextChangedEvent));
 		}
 		
-		DT_FormUtils.ControlAndList_Clear(comboBox_pwm_frequency, ref comboVal_Mode);
+		DT_FormUtils.ControlAndList_Clear(comboBox_pwm_frequency, ref comboVal_Frequency);
 		// The list value is the frequency divided by 10: 10Hz maps to 1 and 1000Hz to 100. This is
 		// the value sent to the device and matched when read back.
-		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "10Hz",  ref comboVal_Mode,  1);
-		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "100Hz", ref comboVal_Mode,  10);
-		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "250Hz", ref comboVal_Mode,  25);
-		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "1000Hz",ref comboVal_Mode,  100);
+		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "10Hz",  ref comboVal_Frequency,  1);
+		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "100Hz", ref comboVal_Frequency,  10);
+		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "250Hz", ref comboVal_Frequency,  25);
+		DT_FormUtils.ControlAndList_Add(comboBox_pwm_frequency, "1000Hz",ref comboVal_Frequency,  100);
 		// 100 selects the 1000Hz entry as the initial choice.
-		DT_FormUtils.ControlAndList_SetIndex(comboBox_pwm_frequency, comboVal_Mode, 100);
+		DT_FormUtils.ControlAndList_SetIndex(comboBox_pwm_frequency, comboVal_Frequency, 100);
 		
 		this.Size = DT.SIZE_SUB_FORM;
 	}
@@ -110,9 +110,9 @@ public class FormPWMOut : Form
 	
 	
 	#region GUI_METHODS
-	private void EventSetChannelStart_Count(uint xx,uint ChannelCount)
+	private void EventSetChannelStart_Count(uint channelStart,uint ChannelCount)
 	{
-		cfgChannelStart = xx;
+		cfgChannelStart = channelStart;
 		cfgChannelCount = ChannelCount;
 		cfgLoopEnd = MAX_CH_PER_FORM;
 		// Clamps the last page to the channels that remain: with 20 channels and start 16, only 4
@@ -173,7 +173,7 @@ public class FormPWMOut : Form
 	{
 		// The returned frequency must match one of the list values (1, 10, 25, 100) to be
 		// selected.
-		DT_FormUtils.ControlAndList_SetIndex(comboBox_pwm_frequency, comboVal_Mode, frequency);
+		DT_FormUtils.ControlAndList_SetIndex(comboBox_pwm_frequency, comboVal_Frequency, frequency);
 	}
 
 	private void GUIGetReferences()
@@ -195,10 +195,10 @@ public class FormPWMOut : Form
 	void comboBox_ChannelArea_SelectedIndexChanged(object sender, EventArgs e)
 	{
 		// Page index times 16 gives the first channel of the page: index 1 starts at channel 16.
-		uint _xx = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
+		uint channelStart = (uint)(comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM);
 		EventActionList.Add(new EventAction((Control)sender, () =>
 		                                    {
-		                                    	EventSetChannelStart_Count(_xx,cfgChannelCount);
+		                                    	EventSetChannelStart_Count(channelStart,cfgChannelCount);
 		                                    }));
 	}
 	
@@ -248,7 +248,7 @@ public class FormPWMOut : Form
 			ch_area  = 0;
 		}
 		uint frequency = 0;
-		frequency = DT_FormUtils.ControlAndList_GetIndex (comboBox_pwm_frequency, comboVal_Mode);
+		frequency = DT_FormUtils.ControlAndList_GetIndex (comboBox_pwm_frequency, comboVal_Frequency);
 		EventActionList.Add(new EventAction(this, () =>
 		                                    {
 		                                    	EventSetPWMFrequency(ch_area, frequency);

@@ -944,9 +944,9 @@ public class FormPulseGenerator : Form
     /// This sets the first hardware channel shown in row 0, then shows, hides and resets the 8 rows
     /// to match.
     /// </summary>
-    private void EventSetChannelStart_Count(uint xx, uint ChannelCount)
+    private void EventSetChannelStart_Count(uint channelStart, uint ChannelCount)
     {
-        cfgChannelStart = xx;
+        cfgChannelStart = channelStart;
         cfgChannelCount = ChannelCount;
 
         // The number of visible rows is the smaller of 8 and the channels left after the area
@@ -1051,32 +1051,32 @@ public class FormPulseGenerator : Form
     // GUIGetReferences
     private void GUIGetReferences()
     {
-        int xx;
+        int i;
         // Array slots are filled by looking up the designer names with suffixes 0 to 7. The array
         // index therefore equals the on-screen row, and every other method relies on that mapping.
-        for (xx = 0; xx < arrayLabelNames.Length; xx++)
+        for (i = 0; i < arrayLabelNames.Length; i++)
         {
-            arrayLabelNames[xx] = (Label)DT_FormUtils.GetElementByName(this, "label_Name" + xx);
+            arrayLabelNames[i] = (Label)DT_FormUtils.GetElementByName(this, "label_Name" + i);
         }
-        for (xx = 0; xx < arraytextBox_ValueLow.Length; xx++)
+        for (i = 0; i < arraytextBox_ValueLow.Length; i++)
         {
-            arraytextBox_ValueLow[xx] = (TextBox)DT_FormUtils.GetElementByName(this, "textBox_ValueLow" + xx);
+            arraytextBox_ValueLow[i] = (TextBox)DT_FormUtils.GetElementByName(this, "textBox_ValueLow" + i);
         }
-        for (xx = 0; xx < arraytextBox_ValueHigh.Length; xx++)
+        for (i = 0; i < arraytextBox_ValueHigh.Length; i++)
         {
-            arraytextBox_ValueHigh[xx] = (TextBox)DT_FormUtils.GetElementByName(this, "textBox_ValueHigh" + xx);
+            arraytextBox_ValueHigh[i] = (TextBox)DT_FormUtils.GetElementByName(this, "textBox_ValueHigh" + i);
         }
-        for (xx = 0; xx < arraytextBox_ValueNoOfPulses.Length; xx++)
+        for (i = 0; i < arraytextBox_ValueNoOfPulses.Length; i++)
         {
-            arraytextBox_ValueNoOfPulses[xx] = (TextBox)DT_FormUtils.GetElementByName(this, "textBox_NoOfPulses" + xx);
+            arraytextBox_ValueNoOfPulses[i] = (TextBox)DT_FormUtils.GetElementByName(this, "textBox_NoOfPulses" + i);
         }
-        for (xx = 0; xx < arrayButtonGo.Length; xx++)
+        for (i = 0; i < arrayButtonGo.Length; i++)
         {
-            arrayButtonGo[xx] = (Button)DT_FormUtils.GetElementByName(this, "button_Go" + xx);
+            arrayButtonGo[i] = (Button)DT_FormUtils.GetElementByName(this, "button_Go" + i);
         }
-        for (xx = 0; xx < arrayLabelFrequency.Length; xx++)
+        for (i = 0; i < arrayLabelFrequency.Length; i++)
         {
-            arrayLabelFrequency[xx] = (Label)DT_FormUtils.GetElementByName(this, "label_Frequency" + xx);
+            arrayLabelFrequency[i] = (Label)DT_FormUtils.GetElementByName(this, "label_Frequency" + i);
         }
 
     }
@@ -1084,13 +1084,13 @@ public class FormPulseGenerator : Form
  
     private void comboBox_ChannelArea_SelectedIndexChanged(object sender, EventArgs e)
     {
-        uint xx;
+        uint channelStart;
         // Each combo entry covers one block of 8 channels. Index 1 starts at channel 8, index 2 at
         // channel 16.
-        xx = (uint)comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM;
+        channelStart = (uint)comboBox_ChannelArea.SelectedIndex * MAX_CH_PER_FORM;
         // The switch is queued, not done at once. It runs on the next SubformTask pass that hits
         // the event interval.
-        EventActionList.Add(new EventAction((Control)sender, () => EventSetChannelStart_Count(xx, cfgChannelCount)));         
+        EventActionList.Add(new EventAction((Control)sender, () => EventSetChannelStart_Count(channelStart, cfgChannelCount)));         
     }
     public void GenSet(object sender, EventArgs e)
     {

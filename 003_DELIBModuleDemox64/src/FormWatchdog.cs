@@ -204,7 +204,7 @@ public class FormWatchdog : Form
     private void InitializeComponent()
     {
         this.label_line_1 = new System.Windows.Forms.Label();
-        this.AnalogIn = new System.Windows.Forms.GroupBox();
+        this.Watchdog = new System.Windows.Forms.GroupBox();
         this.gb_auto_retr = new System.Windows.Forms.GroupBox();
         this.label_au_retr_interval = new System.Windows.Forms.Label();
         this.tb_auto_retr_interval = new System.Windows.Forms.TextBox();
@@ -224,7 +224,7 @@ public class FormWatchdog : Form
         this.tb_watchdog_counter = new System.Windows.Forms.TextBox();
         this.tb_timeout = new System.Windows.Forms.TextBox();
         this.tb_status = new System.Windows.Forms.TextBox();
-        this.AnalogIn.SuspendLayout();
+        this.Watchdog.SuspendLayout();
         this.gb_auto_retr.SuspendLayout();
         this.gb_konf.SuspendLayout();
         this.SuspendLayout();
@@ -238,21 +238,21 @@ public class FormWatchdog : Form
         this.label_line_1.Size = new System.Drawing.Size(430, 2);
         this.label_line_1.TabIndex = 80;
         // 
-        // AnalogIn
+        // Watchdog
         // 
-        this.AnalogIn.Controls.Add(this.gb_auto_retr);
-        this.AnalogIn.Controls.Add(this.button_wd_retrigger);
-        this.AnalogIn.Controls.Add(this.button_wd_disable);
-        this.AnalogIn.Controls.Add(this.button_wd_enable);
-        this.AnalogIn.Controls.Add(this.gb_konf);
-        this.AnalogIn.Controls.Add(this.label_line_1);
-        this.AnalogIn.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
-        this.AnalogIn.Location = new System.Drawing.Point(0, 0);
-        this.AnalogIn.Name = "AnalogIn";
-        this.AnalogIn.Size = new System.Drawing.Size(445, 290);
-        this.AnalogIn.TabIndex = 120;
-        this.AnalogIn.TabStop = false;
-        this.AnalogIn.Text = "Watchdog";
+        this.Watchdog.Controls.Add(this.gb_auto_retr);
+        this.Watchdog.Controls.Add(this.button_wd_retrigger);
+        this.Watchdog.Controls.Add(this.button_wd_disable);
+        this.Watchdog.Controls.Add(this.button_wd_enable);
+        this.Watchdog.Controls.Add(this.gb_konf);
+        this.Watchdog.Controls.Add(this.label_line_1);
+        this.Watchdog.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+        this.Watchdog.Location = new System.Drawing.Point(0, 0);
+        this.Watchdog.Name = "Watchdog";
+        this.Watchdog.Size = new System.Drawing.Size(445, 290);
+        this.Watchdog.TabIndex = 120;
+        this.Watchdog.TabStop = false;
+        this.Watchdog.Text = "Watchdog";
         // 
         // gb_auto_retr
         //         
@@ -450,11 +450,11 @@ public class FormWatchdog : Form
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.BackColor = System.Drawing.SystemColors.Window;
         this.ClientSize = new System.Drawing.Size(445, 290);
-        this.Controls.Add(this.AnalogIn);
+        this.Controls.Add(this.Watchdog);
         this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
         this.Name = "FormWatchdog";
         this.Text = "Watchdog";
-        this.AnalogIn.ResumeLayout(false);
+        this.Watchdog.ResumeLayout(false);
         this.gb_auto_retr.ResumeLayout(false);
         this.gb_auto_retr.PerformLayout();
         this.gb_konf.ResumeLayout(false);
@@ -464,7 +464,7 @@ public class FormWatchdog : Form
 
     System.ComponentModel.IContainer components = null;
     private System.Windows.Forms.Label label_line_1;
-    private System.Windows.Forms.GroupBox AnalogIn;
+    private System.Windows.Forms.GroupBox Watchdog;
     private System.Windows.Forms.GroupBox gb_konf;
     private System.Windows.Forms.Label label2;
     private System.Windows.Forms.Label label_retr_counter;

@@ -98,7 +98,7 @@ namespace DELIB_Module_Demo_x64 {
         private float[] ad_calc_mitte = new float[MAX_CH_PER_FORM];
         private float[] ad_calc_abweichung_proz = new float[MAX_CH_PER_FORM];
         private float[] ad_calc_abweichung_volt = new float[MAX_CH_PER_FORM];
-        private float[] ad_calc_xxx = new float[MAX_CH_PER_FORM];
+        private float[] ad_calc_row = new float[MAX_CH_PER_FORM];
 
         private bool cfgMeasurementMinMaxShow = false;
         private uint measurementMinMax10secCount;
@@ -142,13 +142,13 @@ namespace DELIB_Module_Demo_x64 {
             /////// INIT GUI Controls //////////////////////////////////
             EventResetMinMaxValues();
 
-            string bind = "-";
+            string placeholder = "-";
             for (uint i = 0; i < MAX_CH_PER_FORM; i++) {
-                DT_FormUtils.SetControl(arrayLabelValueMin[i], bind);
-                DT_FormUtils.SetControl(arrayLabelValueMax[i], bind);
-                DT_FormUtils.SetControl(arrayLabelValueAvg[i], bind);
-                DT_FormUtils.SetControl(arrayLabelValueDiffP[i], bind);
-                DT_FormUtils.SetControl(arrayLabelValueDiffN[i], bind);
+                DT_FormUtils.SetControl(arrayLabelValueMin[i], placeholder);
+                DT_FormUtils.SetControl(arrayLabelValueMax[i], placeholder);
+                DT_FormUtils.SetControl(arrayLabelValueAvg[i], placeholder);
+                DT_FormUtils.SetControl(arrayLabelValueDiffP[i], placeholder);
+                DT_FormUtils.SetControl(arrayLabelValueDiffN[i], placeholder);
             }
             guiCalcValuesSetColor(1, Color.Gray, FontStyle.Regular);
             guiCalcValuesSetColor(2, Color.Gray, FontStyle.Regular);
@@ -303,7 +303,7 @@ namespace DELIB_Module_Demo_x64 {
                     ad_calc_abweichung_proz[i] = -(((ad_adval_max[i] / ad_calc_mitte[i]) * 100) - 100);
                     ad_calc_abweichung_volt[i] = ad_adval_max[i] - ad_calc_mitte[i];
 
-                    ad_calc_xxx[i] = (float)i;
+                    ad_calc_row[i] = (float)i;
 
                     // Anzeige im Label  xx
                     string Lt_Min = ad_adval_min[i].ToString(cfg_float_format) + cfgUnit_1;
@@ -313,7 +313,6 @@ namespace DELIB_Module_Demo_x64 {
                     // The half-span is multiplied by 1000 because it is shown with cfgUnit_1_milli
                     // (mV, uA or m°C).
                     string Lt_Diff_volt = (ad_calc_abweichung_volt[i] * 1000).ToString("#0.0") + cfgUnit_1_milli;
-                    string Lt_xxx = ad_calc_xxx[i].ToString(cfg_float_format) + cfgUnit_1;
 
                     DT_FormUtils.SetControl(arrayLabelValueMin[i], Lt_Min);
                     DT_FormUtils.SetControl(arrayLabelValueMax[i], Lt_Max);
@@ -420,15 +419,15 @@ namespace DELIB_Module_Demo_x64 {
 
             // These temporaries stay at 0 for modes that read nothing. The resistance temporary is
             // set only in mode 5, so other modes store 0 in ad_adval_r.
-            float ad_adval_temp_temp = 0;
+            float ad_adval_temp = 0;
             float ad_adval_r_temp = 0;
 
             // This is an out value from DapiADGetValueModeUnit. The code below compares it with
             // 253 to select the calibration format.
-            uint _8bit = 0; // AD=ADC_16bit, T=Temp=8bit
+            uint mode = 0;
             // This is an out value from DapiADGetValueModeUnit. A value of 1 selects the volt
             // units, anything else mA.
-            uint intern_c = 0; // temp variable
+            uint unit = 0;
 
             uint loop_end = cfgLoopEnd;
 
@@ -450,7 +449,7 @@ namespace DELIB_Module_Demo_x64 {
                     case 5: // Temp
                         // The channel number is i * cfgChannelSteps + cfgChannelStart. With steps
                         // 1 and start 16, row 3 reads channel 19.
-                        ad_adval_temp_temp = DeLib.DeLibNET.DapiTempGet(handle, i * cfgChannelSteps + cfgChannelStart);
+                        ad_adval_temp = DeLib.DeLibNET.DapiTempGet(handle, i * cfgChannelSteps + cfgChannelStart);
                         // The same channel with bit 32768 set is read a second time. That value is
                         // kept as the resistance for the PT100 calibration.
                         ad_adval_r_temp = DeLib.DeLibNET.DapiTempGet(handle, i * cfgChannelSteps + cfgChannelStart | 32768 /*pt100.ref*/);
@@ -458,22 +457,22 @@ namespace DELIB_Module_Demo_x64 {
                     case 1:
                     case 2:
                     case 3: // Adc, Adc+Temp, Pt100
-                      ad_adval_temp_temp = DeLib.DeLibNET.DapiADGetValueModeUnit(handle, i * cfgChannelSteps + cfgChannelStart + j, ref _8bit, ref intern_c);
+                      ad_adval_temp = DeLib.DeLibNET.DapiADGetValueModeUnit(handle, i * cfgChannelSteps + cfgChannelStart + j, ref mode, ref unit);
                       // The unit fields are set from whatever the last converted channel returned.
                       // So the last channel in the loop decides the unit and format for all rows.
-                      if (_8bit == 253) {  // for TEST calibration"
+                      if (mode == 253) {  // for TEST calibration"
                             cfgUnit_1 = "V Abgleich";
                             cfgUnit_1_milli = "mV";
                             cfg_float_format = "#0.00000";
                         } else {
-                            if ((intern_c == 1)) // Volt
+                            if ((unit == 1)) // Volt
                             {
                                 cfgUnit_1 = "V";
                                 cfgUnit_1_milli = "mV";
                                 cfg_float_format = "#0.000";
 
                                 // bleibt -> 4.5.0 weil auf der Kalibrieroberfläche drei Mal Signale-GUI aufgerufen wird. Einmal zum Abgleichen des AD Moduls...
-                                // Die anderen beiden dienen zum Anzeigen von AD und Temp- Werten. Im Abgleichmodus (_8bit == 253) springe ich aber vorher raus,
+                                // Die anderen beiden dienen zum Anzeigen von AD und Temp- Werten. Im Abgleichmodus (mode == 253) springe ich aber vorher raus,
                                 // deshalb habe ich das hier lokal für den Kalibriermodus als Ausnahme so umformatiert.
                                 if (cfgOperatingMode == 3) { // Test 2020-01-24
                                     // In operating mode 3 the volt display gets a fourth decimal
@@ -490,7 +489,7 @@ namespace DELIB_Module_Demo_x64 {
                         break;
                     case 4: // AdTemp
                     default:
-                        ad_adval_temp_temp = 0;
+                        ad_adval_temp = 0;
                         break;
 
                 }
@@ -498,12 +497,12 @@ namespace DELIB_Module_Demo_x64 {
                 // When averaging is on, values are only added to the accumulators here. ad_adval
                 // and the row text are updated by MeasureAllChannels once the window closes.
                 if (cfgMittelwertbildung1secIsActive == false) {
-                    ad_adval[i] = ad_adval_temp_temp;
+                    ad_adval[i] = ad_adval_temp;
                     ad_adval_r[i] = ad_adval_r_temp;
                     ad_adval_text[i] = ad_adval[i].ToString(cfg_float_format);
 
                 } else {
-                    ad_adval_mittelwertbildung1sec[i] += ad_adval_temp_temp;
+                    ad_adval_mittelwertbildung1sec[i] += ad_adval_temp;
                     ad_adval_r_mittelwertbildung1sec[i] += ad_adval_r_temp;
                 }
 
@@ -520,15 +519,15 @@ namespace DELIB_Module_Demo_x64 {
                 ad_cnt_mittelwertbildung1sec++;
         }
         /// <summary>Setzt den angezeigten Kanalbereich und passt die Zeilen der Form an</summary>
-        /// <param name="xx">channel start</param>
+        /// <param name="channelStart">channel start</param>
         /// <param name="ChannelCount">Anzahl physikalische Kanäle</param>
         /// <param name="ChannelSteps">Schritte für schleife , Funktionen aufruft</param>
-        public void EventSetChannelStart_Count(uint xx, uint ChannelCount, uint ChannelSteps) {
+        public void EventSetChannelStart_Count(uint channelStart, uint ChannelCount, uint ChannelSteps) {
             // This sets the visible range from the first channel, the physical channel count and
             // the step between rows. It shows only as many rows as fit, up to 16, and refills the
             // mode and channel-area combos.
-            log.AddText("CalibSig.EventSetChannelStart_Count(" + xx + ", " + ChannelCount + ", " + ChannelSteps + ")");
-            cfgChannelStart = xx;
+            log.AddText("CalibSig.EventSetChannelStart_Count(" + channelStart + ", " + ChannelCount + ", " + ChannelSteps + ")");
+            cfgChannelStart = channelStart;
             cfgChannelCount = ChannelCount;
             cfgChannelSteps = ChannelSteps;
 
@@ -700,13 +699,13 @@ namespace DELIB_Module_Demo_x64 {
         /// This sends a filter index to one module of the stack. Nothing is sent when the module
         /// has no analog channels or when the top byte of HW_Interface_1 is not 0x01.
         /// </summary>
-        public void EventSetFilter(uint module_nr, uint xx) {
-            log.AddText("EventSetFilter(" + module_nr + "," + xx + ")");
+        public void EventSetFilter(uint module_nr, uint filter) {
+            log.AddText("EventSetFilter(" + module_nr + "," + filter + ")");
             if (module.MS_io_config.AD != 0) {
                 if ((module.MS_io_config.HW_Interface_1 & 0xFF000000) == 0x01000000) {
                     // The filter index goes into bits 8 and up, the module number into the low
                     // byte. Example: filter 3 on module 1 gives 0x301.
-                    DeLib.DeLibNET.DapiSpecialCommand(handle, 9, 8, ((xx << 8) | module_nr), 0);
+                    DeLib.DeLibNET.DapiSpecialCommand(handle, 9, 8, ((filter << 8) | module_nr), 0);
                     if (DELIB_UTILITIES.IsErrorLog(log.AddText)) { }
                 }
             }
@@ -787,9 +786,9 @@ namespace DELIB_Module_Demo_x64 {
             DT_FormUtils.SetControl(labelStatus, txt_status);
         }
         /// <summary>Schaltet die Mittelwertbildung ein oder aus</summary>
-        public void EventMittelwertbildung1secSet(bool xx) {
-            cfgMittelwertbildung1secIsActive = xx;
-            DT_FormUtils.SetControl(labelStatus, xx);
+        public void EventMittelwertbildung1secSet(bool active) {
+            cfgMittelwertbildung1secIsActive = active;
+            DT_FormUtils.SetControl(labelStatus, active);
         }
 
         #endregion
@@ -1029,7 +1028,7 @@ namespace DELIB_Module_Demo_x64 {
             DT_FormUtils.ControlAndList_Clear(comboBox_Mode, ref comboVal_Mode);
 
             uint i = 0;
-            uint xx;
+            uint mode;
             string txt;
             // This walks the table until the default case returns the end marker 65535, which is
             // after index 9.
@@ -1037,60 +1036,60 @@ namespace DELIB_Module_Demo_x64 {
                 switch (i) {
                     case 0:
                         txt = "± 10V";
-                        xx = 64;
+                        mode = 64;
                         break;
                     case 1:
                         txt = "± 5V";
-                        xx = 65;
+                        mode = 65;
                         break;
                     case 2:
                         txt = "± 2.5V";
-                        xx = 66;
+                        mode = 66;
                         break;
                     case 3:
                         txt = "0-10V";
-                        xx = 0;
+                        mode = 0;
                         break;
                     case 4:
                         txt = "0-5V";
-                        xx = 1;
+                        mode = 1;
                         break;
                     case 5:
                         txt = "0-2.5V";
-                        xx = 2;
+                        mode = 2;
                         break;
                     case 6:
                         txt = "0-20mA";
-                        xx = 128;
+                        mode = 128;
                         break;
                     case 7:
                         txt = "4-20mA";
-                        xx = 129;
+                        mode = 129;
                         break;
                     case 8:
                         txt = "0-24mA";
-                        xx = 130;
+                        mode = 130;
                         break;
                     case 9:
                         txt = "0-50mA";
-                        xx = 132;
+                        mode = 132;
                         break;
                     default:
                         txt = "";
-                        xx = 65535;
+                        mode = 65535;
                         break;
                 }
 
-                if (xx != 65535) {
+                if (mode != 65535) {
                     // Each candidate is set with bit 32768 and then read back. It is listed only
                     // if the module reports the plain mode value, so unsupported ranges drop out.
-                    DeLib.DeLibNET.DapiADSetMode(handle, ch, xx | 32768); // Current activiert Rb
-                    if (xx == DeLib.DeLibNET.DapiADGetMode(handle, ch)) {
-                        DT_FormUtils.ControlAndList_Add(comboBox_Mode, txt, ref comboVal_Mode, xx);
+                    DeLib.DeLibNET.DapiADSetMode(handle, ch, mode | 32768); // Current activiert Rb
+                    if (mode == DeLib.DeLibNET.DapiADGetMode(handle, ch)) {
+                        DT_FormUtils.ControlAndList_Add(comboBox_Mode, txt, ref comboVal_Mode, mode);
                     }
                 }
                 i += 1;
-            } while (xx != 65535);
+            } while (mode != 65535);
 
             // The mode read before probing is restored through the combo. If it is not in the
             // list, whatever the combo then selects is written back to the channel.
@@ -1231,8 +1230,8 @@ namespace DELIB_Module_Demo_x64 {
         private void comboBox_ChannelArea_SelectedIndexChanged(object sender, EventArgs e) {
             if (comboBox_ChannelArea_event_enabled == true) {
                 // Each channel-area entry covers 16 channels. Index 2 gives start channel 32.
-                uint xx = (uint)(comboBox_ChannelArea.SelectedIndex) * MAX_CH_PER_FORM;
-                EventActionList.Add(new EventAction((Control)sender, () => EventSetChannelStart_Count(xx, cfgChannelCount, cfgChannelSteps)));
+                uint channelStart = (uint)(comboBox_ChannelArea.SelectedIndex) * MAX_CH_PER_FORM;
+                EventActionList.Add(new EventAction((Control)sender, () => EventSetChannelStart_Count(channelStart, cfgChannelCount, cfgChannelSteps)));
             }
         }
 
@@ -1245,9 +1244,9 @@ namespace DELIB_Module_Demo_x64 {
 
         private void comboBox_Filter_SelectedIndexChanged(object sender, EventArgs e) {
             // change your readed values here (may be comm)
-            uint xx = (uint)(comboBox_Filter.SelectedIndex);
+            uint filter = (uint)(comboBox_Filter.SelectedIndex);
             // The module number is the start channel / 16. Start 32 gives module 2.
-            EventActionList.Add(new EventAction((Control)sender, () => EventSetFilter(cfgChannelStart / 16, xx)));
+            EventActionList.Add(new EventAction((Control)sender, () => EventSetFilter(cfgChannelStart / 16, filter)));
         }
 
         private void button_CalcMeasureTime_Click(object sender, EventArgs e) {
@@ -1255,8 +1254,8 @@ namespace DELIB_Module_Demo_x64 {
         }
 
         private void checkBox_Mittelwertbildung_CheckedChanged(object sender, EventArgs e) {
-            bool xx = checkBox_Mittelwertbildung1sec.Checked;
-            EventActionList.Add(new EventAction((Control)sender, () => EventMittelwertbildung1secSet(xx)));
+            bool active = checkBox_Mittelwertbildung1sec.Checked;
+            EventActionList.Add(new EventAction((Control)sender, () => EventMittelwertbildung1secSet(active)));
         }
         #endregion
 

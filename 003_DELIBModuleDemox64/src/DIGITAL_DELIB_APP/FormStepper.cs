@@ -156,8 +156,8 @@ namespace DIGITAL_DELIB_APP
         /// start. With a count of 4 and a start of 3 it stays 1; with a start of 4 it becomes 0. A
         /// start above the count would make the uint subtraction wrap.
         /// </summary>
-        private void EventSetChannelStart_Count(uint xx, uint ChannelCount) {
-            cfgChannelStart = xx;
+        private void EventSetChannelStart_Count(uint channelStart, uint ChannelCount) {
+            cfgChannelStart = channelStart;
             cfgChannelCount = ChannelCount;
             cfgLoopEnd = MAX_CH_PER_FORM;
             if (cfgLoopEnd > (cfgChannelCount - cfgChannelStart)) {
