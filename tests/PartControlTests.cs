@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Xunit;
 using static ProgramDriver;
 
-/// <summary>The 001_part controls, as the example program shows them.</summary>
+/// <summary>The part controls, as the example program shows them.</summary>
 public class PartControlTests
 {
     [Fact]

@@ -9,7 +9,7 @@ public class SetupStarterTests
 {
     /// <summary>The starter's output folder, where the build puts the setup stand-ins.</summary>
     private static readonly string BuiltDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(
-        Path.Combine("tests", "bin"), Path.Combine("002_DTDELIBSetupStarter", "bin")));
+        Path.Combine("tests", "bin"), Path.Combine("DT_DELIB_Setup_Starter", "bin")));
 
     private static string RunStarter(string folder, string architecture)
     {

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// Example window for the controls of 001_part: a DT_Switch that toggles when clicked, a DtInstaller
+/// Example window for the controls of part: a DT_Switch that toggles when clicked, a DtInstaller
 /// whose style a button switches, and a button that opens DT_ModuleDebug for FormMain's module.
 /// </summary>
 public class FormPartExample : Form
